@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using RallaTor.GUI.FormBases;
+using RallaTor.DAL;
+using RallaTor.UTIL;
+using RallaTor.Business;
+using RallaTor.Data;
+using RallaTor.GUI.UserControls;
+
+namespace RallaTor.Tienda.MainForms
+{
+    public partial class frmRePrinting : frmBase
+    {
+
+        /// <summary>
+        /// Static, so one value is shared by every instance of this form; starts empty.
+        /// </summary>
+        private static string factura = "";
+
+    }
+}
