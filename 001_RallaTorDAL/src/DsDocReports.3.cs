@@ -21,7 +21,6 @@ namespace RallaTor.DAL {
         ///</summary>
         public partial class TDA_V_REP_DOCUMENTOSRow : global::System.Data.DataRow {
             
-            private TDA_V_REP_DOCUMENTOSDataTable tableTDA_V_REP_DOCUMENTOS;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TOTAL_LETRAS {

@@ -88,7 +88,7 @@ namespace PinPad.Common
 			AllTags.Clear();
 		}
 
-		public bool GetTag(string TagName, string TagValue)
+		public bool GetTag(string TagName, out string TagValue)
 		{
 			if (AllTags.ContainsKey(TagName))
 			{
@@ -111,8 +111,8 @@ namespace PinPad.Common
 		}
 
 		/// <summary>
-		/// Builds tag, then a two-digit hex length, then the value, in dictionary order. For
-		/// example, tag 9F02 with value 000000001000 gives 9F020C000000001000. Tags with empty
+		/// Builds tag, then a two-digit hex length in bytes, then the value, in dictionary order.
+		/// For example, tag 9F02 with value 000000001000 gives 9F0206000000001000. Tags with empty
 		/// values are left out.
 		/// </summary>
 		public string GetTLVHex()
@@ -125,7 +125,7 @@ namespace PinPad.Common
 				if (LoopObj.Value.Length > 0)
 				{
 					TLVBuilder.Append(LoopObj.Key);
-					TLVBuilder.Append(Convert.ToString(LoopObj.Value.Length, 16).PadLeft(2, '0'));
+					TLVBuilder.Append(Convert.ToString(LoopObj.Value.Length / 2, 16).PadLeft(2, '0'));
 					TLVBuilder.Append(LoopObj.Value);
 				}
 			}

@@ -294,8 +294,8 @@ namespace RallaTor.Model.PDV {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.WMS_DOCUMENTOSRowChanged != null)) {
-                    this.WMS_DOCUMENTOSRowChanged(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
                 }
             }
             
@@ -303,8 +303,8 @@ namespace RallaTor.Model.PDV {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.WMS_DOCUMENTOSRowChanging != null)) {
-                    this.WMS_DOCUMENTOSRowChanging(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
                 }
             }
             
@@ -312,8 +312,8 @@ namespace RallaTor.Model.PDV {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.WMS_DOCUMENTOSRowDeleted != null)) {
-                    this.WMS_DOCUMENTOSRowDeleted(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
                 }
             }
             
@@ -321,8 +321,8 @@ namespace RallaTor.Model.PDV {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.WMS_DOCUMENTOSRowDeleting != null)) {
-                    this.WMS_DOCUMENTOSRowDeleting(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new WMS_DOCUMENTOSRowChangeEvent(((WMS_DOCUMENTOSRow)(e.Row)), e.Action));
                 }
             }
             

@@ -574,13 +574,9 @@ namespace RallaTor.Model.PDV {
 
             private global::System.Data.DataColumn columnTAREAS_CONTEO;
 
-            private WMS_USUARIOSRowChangeEventHandler WMS_USUARIOSRowChanging;
 
-            private WMS_USUARIOSRowChangeEventHandler WMS_USUARIOSRowChanged;
 
-            private WMS_USUARIOSRowChangeEventHandler WMS_USUARIOSRowDeleting;
 
-            private WMS_USUARIOSRowChangeEventHandler WMS_USUARIOSRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WMS_USUARIOSDataTable() {

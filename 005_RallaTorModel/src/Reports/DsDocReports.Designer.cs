@@ -3,10 +3,8 @@ namespace RallaTor.Model.Reports {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TDA_V_REP_DET_DOCUMENTOSRow : global::System.Data.DataRow {
             
-            private TDA_V_REP_DET_DOCUMENTOSDataTable tableTDA_V_REP_DET_DOCUMENTOS;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OBSERVACIONES {

@@ -22,7 +22,7 @@ namespace RallaTor.Tienda.MainForms.Reporte_Impreso___Retiros
     [ToolboxItem(true)]
     [XmlSchemaProvider("GetTypedDataSetSchema")]
     [XmlRoot("ds_retiros_cajas")]
-    [HelpKeyword("vs.data.DataSet")]
+    [System.ComponentModel.Design.HelpKeyword("vs.data.DataSet")]
     [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public class ds_retiros_cajas : DataSet
     {

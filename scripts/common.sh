@@ -1,0 +1,57 @@
+# Shared by test.sh and start.sh: installs what is missing, builds, starts the services the
+# program needs (Xvfb, PostgreSQL with the schema, the stand-ins in stubs/) and stops, on exit,
+# only the processes it started.
+ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
+export MONO_IOMAP=all
+STARTED_PIDS=()
+STARTED_PG=""
+
+cleanup() {
+  for pid in "${STARTED_PIDS[@]}"; do kill "$pid" 2>/dev/null || true; done
+  if [ -n "$STARTED_PG" ]; then pg_ctlcluster 15 main stop >/dev/null 2>&1 || true; fi
+}
+trap cleanup EXIT
+
+install_missing() {
+  local need=()
+  command -v mono >/dev/null || need+=(mono-complete)
+  command -v Xvfb >/dev/null || need+=(xvfb)
+  command -v pg_ctlcluster >/dev/null && [ -d /usr/lib/postgresql/15 ] || need+=(postgresql-15)
+  if [ ${#need[@]} -gt 0 ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+  fi
+}
+
+build() {
+  dotnet build "$ROOT/RallaTor.slnx" -nologo -v q -clp:ErrorsOnly
+}
+
+start_xvfb() {
+  if [ -z "${DISPLAY:-}" ]; then
+    Xvfb :91 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    STARTED_PIDS+=($!)
+    export DISPLAY=:91
+    sleep 1
+  fi
+}
+
+# Starts the PostgreSQL cluster (if stopped) and loads db/*.sql into a fresh database.
+start_db() {
+  if ! pg_ctlcluster 15 main status >/dev/null 2>&1; then
+    pg_ctlcluster 15 main start
+    STARTED_PG=1
+  fi
+  local psql="runuser -u postgres -- env PGOPTIONS=--client-min-messages=warning psql -q -v ON_ERROR_STOP=1"
+  $psql -c "DROP DATABASE IF EXISTS rallator" -c "DROP ROLE IF EXISTS rallator" \
+        -c "CREATE ROLE rallator LOGIN PASSWORD 'rallator'" -c "CREATE DATABASE rallator OWNER rallator"
+  for f in "$ROOT"/001_RallaTorDAL/db/*.sql; do
+    [ -e "$f" ] || continue
+    PGPASSWORD=rallator psql -q -h 127.0.0.1 -U rallator -d rallator -v ON_ERROR_STOP=1 -f "$f" >/dev/null
+  done
+}
+
+# The stand-ins for the outside services; each line starts one and records its pid.
+start_stubs() {
+  :
+}
