@@ -1,0 +1,47 @@
+using System;
+using System.Windows.Forms;
+using RallaTor.GUI;
+using RallaTor.GUI.FormBases;
+using RallaTor.Model.PDV;
+
+namespace RallaTor.Tienda.MainForms
+{
+    /// <summary>
+    /// Pantalla principal: carga un pedido por su numero de documento, muestra su resumen y
+    /// abre las pantallas de la tienda.
+    /// </summary>
+    public partial class frmMainPos : frmBase
+    {
+        private DsPDV dsPedido = new DsPDV();
+
+        public frmMainPos()
+        {
+            InitializeComponent();
+            Text = Text + " - " + CApp.usuario + " - Caja " + Program.Caja;
+        }
+
+        /// <summary>El pedido cargado (WMS_DOCUMENTOS y TDA_DATOS_DOCUMENTO).</summary>
+        public DsPDV DsPedido
+        {
+            get { return dsPedido; }
+            set
+            {
+                dsPedido = value;
+                ctlMaster.DataSource = value;
+            }
+        }
+
+        private void btnCargar_Click(object sender, EventArgs e)
+        {
+            decimal documento;
+            if (!decimal.TryParse(txtDocumento.Text, out documento))
+            {
+                CApp.ShowMessage(CApp.TraducirPalabra("Digite el numero de documento"), Text, true);
+                return;
+            }
+            Program.GetOrder(documento, "P");
+            if (DsPedido.WMS_DOCUMENTOS.Count == 0)
+                CApp.ShowMessage(CApp.TraducirPalabra("El documento no existe"), Text, true);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# The start command: prepares what the program needs (PostgreSQL with the schema, the
+# stand-ins, the registry key the store's installer writes) and runs the program under Mono.
+set -euo pipefail
+. "$(dirname "$0")/common.sh"
+install_missing
+build
+start_db
+start_stubs
+exe_dir="$ROOT/004_RallaTorPOSRetail/bin/Debug/net48"
+# HKCU\Software\Telbefen\POS Retail 8.0.0: Path (the program's folder) and Idioma.
+mkdir -p "$HOME/.mono/registry/CurrentUser/software/telbefen/pos retail 8.0.0"
+cat > "$HOME/.mono/registry/CurrentUser/software/telbefen/pos retail 8.0.0/values.xml" <<XML
+<values>
+<value name="Path" type="string">$exe_dir/</value>
+<value name="Idioma" type="string">ESPANOL</value>
+</values>
+XML
+start_xvfb
+cd "$exe_dir"
+mono RallaTorPOSRetail.exe
