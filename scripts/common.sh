@@ -52,6 +52,17 @@ start_db() {
 }
 
 # The stand-ins for the outside services; each line starts one and records its pid.
+start_stub() {
+  local name=$1; shift
+  mono "$ROOT/stubs/$name/bin/Debug/net48/$name.exe" "$@" >"/tmp/rallator-stub-$name.log" 2>&1 &
+  STARTED_PIDS+=($!)
+}
+
 start_stubs() {
-  :
+  # Payments
+  # Cancel invoices
+  # Service payments: top-ups
+  # Service payments: bills
+  # Loyalty
+  sleep 1
 }

@@ -50,15 +50,19 @@ namespace RallaTor.Tienda.MainForms
             this.btnPagos.Size = new System.Drawing.Size(150, 40);
             this.btnPagos.Text = "Pagos";
             this.btnPagos.Enabled = false;
+            this.btnPagos.Click += new System.EventHandler(this.btnPagos_Click);
             this.btnAnular.Size = new System.Drawing.Size(150, 40);
             this.btnAnular.Text = "Anular documentos";
             this.btnAnular.Enabled = false;
+            this.btnAnular.Click += new System.EventHandler(this.btnAnular_Click);
             this.btnPagoServicios.Size = new System.Drawing.Size(150, 40);
             this.btnPagoServicios.Text = "Pago de servicios";
             this.btnPagoServicios.Enabled = false;
+            this.btnPagoServicios.Click += new System.EventHandler(this.btnPagoServicios_Click);
             this.btnAfiliacion.Size = new System.Drawing.Size(150, 40);
             this.btnAfiliacion.Text = "Afiliacion Mis Puntos";
             this.btnAfiliacion.Enabled = false;
+            this.btnAfiliacion.Click += new System.EventHandler(this.btnAfiliacion_Click);
             // frmMainPos
             this.AcceptButton = this.btnCargar;
             this.ClientSize = new System.Drawing.Size(800, 420);

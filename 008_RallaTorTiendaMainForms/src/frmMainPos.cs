@@ -43,5 +43,31 @@ namespace RallaTor.Tienda.MainForms
             if (DsPedido.WMS_DOCUMENTOS.Count == 0)
                 CApp.ShowMessage(CApp.TraducirPalabra("El documento no existe"), Text, true);
         }
+
+        // Cada pantalla abre su formulario en su propio archivo (frmMainPos.<pantalla>.cs).
+        partial void AbrirPagos();
+        partial void AbrirAnulacion();
+        partial void AbrirPagoServicios();
+        partial void AbrirAfiliacion();
+
+        private void btnPagos_Click(object sender, EventArgs e)
+        {
+            AbrirPagos();
+        }
+
+        private void btnAnular_Click(object sender, EventArgs e)
+        {
+            AbrirAnulacion();
+        }
+
+        private void btnPagoServicios_Click(object sender, EventArgs e)
+        {
+            AbrirPagoServicios();
+        }
+
+        private void btnAfiliacion_Click(object sender, EventArgs e)
+        {
+            AbrirAfiliacion();
+        }
     }
 }
