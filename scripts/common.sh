@@ -5,6 +5,9 @@ ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 export MONO_IOMAP=all
 STARTED_PIDS=()
 STARTED_PG=""
+# A developer may load the schema into a database of their own (RALLATOR_DB); the built
+# configurations are then pointed at it.
+DB=${RALLATOR_DB:-rallator}
 
 cleanup() {
   for pid in "${STARTED_PIDS[@]}"; do kill "$pid" 2>/dev/null || true; done
@@ -25,6 +28,8 @@ install_missing() {
 
 build() {
   dotnet build "$ROOT/RallaTor.slnx" -nologo -v q -clp:ErrorsOnly
+  sed -i "s/Database=[a-z_0-9]*;/Database=$DB;/" "$ROOT"/tests/RallaTor.Tests/bin/Debug/net48/*.config \
+    "$ROOT"/004_RallaTorPOSRetail/bin/Debug/net48/*.config 2>/dev/null || true
 }
 
 start_xvfb() {
@@ -43,11 +48,11 @@ start_db() {
     STARTED_PG=1
   fi
   local psql="runuser -u postgres -- env PGOPTIONS=--client-min-messages=warning psql -q -v ON_ERROR_STOP=1"
-  $psql -c "DROP DATABASE IF EXISTS rallator" -c "DROP ROLE IF EXISTS rallator" \
-        -c "CREATE ROLE rallator LOGIN PASSWORD 'rallator'" -c "CREATE DATABASE rallator OWNER rallator"
+  $psql -c "DROP DATABASE IF EXISTS $DB" -c "DO \$\$BEGIN CREATE ROLE rallator LOGIN PASSWORD 'rallator'; EXCEPTION WHEN duplicate_object THEN NULL; END\$\$" \
+        -c "CREATE DATABASE $DB OWNER rallator"
   for f in "$ROOT"/001_RallaTorDAL/db/*.sql; do
     [ -e "$f" ] || continue
-    PGPASSWORD=rallator psql -q -h 127.0.0.1 -U rallator -d rallator -v ON_ERROR_STOP=1 -f "$f" >/dev/null
+    PGPASSWORD=rallator psql -q -h 127.0.0.1 -U rallator -d "$DB" -v ON_ERROR_STOP=1 -f "$f" >/dev/null
   done
 }
 
