@@ -69,5 +69,6 @@ start_stubs() {
   # Service payments: top-ups
   # Service payments: bills
   # Loyalty
+  start_stub MisPuntos 8702
   sleep 1
 }
