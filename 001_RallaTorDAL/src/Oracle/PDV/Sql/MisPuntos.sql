@@ -4,8 +4,8 @@ INSERT INTO wms_clientes_mispts (tarjeta, cedula, nombre, apellido1, apellido2, 
 VALUES (:pTARJETA, :pCEDULA, :pNOMBRE, :pAPELLIDO1, :pAPELLIDO2, :pTELEFONO1, :pTELEFONO2, :pEMAIL, :pFECHA_NAC,
   :pGENERO, :pPROVINCIA, :pCANTON, :pDISTRITO, :pPERTENECE_A, :pCAJERO);
 
--- A cardholder enrolled at another store has no row here yet: it is recorded.
 -- name: WMS_AClienteMisPts
+-- A cardholder enrolled at another store has no row here yet: it is recorded.
 INSERT INTO wms_clientes_mispts (tarjeta, cedula, nombre, apellido1, apellido2, telefono1, telefono2, email, fecha_nac,
   genero, provincia, canton, distrito, pertenece_a, cajero)
 VALUES (:pTARJETA, :pCEDULA, :pNOMBRE, :pAPELLIDO1, :pAPELLIDO2, :pTELEFONO1, :pTELEFONO2, :pEMAIL, :pFECHA_NAC,
