@@ -61,7 +61,7 @@ namespace RallaTor.Tienda.MainForms
             this.btnPagoServicios.Click += new System.EventHandler(this.btnPagoServicios_Click);
             this.btnAfiliacion.Size = new System.Drawing.Size(150, 40);
             this.btnAfiliacion.Text = "Afiliacion Mis Puntos";
-            this.btnAfiliacion.Enabled = false;
+            this.btnAfiliacion.Enabled = true;
             this.btnAfiliacion.Click += new System.EventHandler(this.btnAfiliacion_Click);
             // frmMainPos
             this.AcceptButton = this.btnCargar;
