@@ -50,14 +50,16 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
     }
 
-    /// <summary>Plain property bag; the controls read Font/ForeColor/BackColor when the matching Use* option is set.</summary>
+    /// <summary>Plain property bag; the controls read Font/ForeColor/BackColor when the matching Use* option is set (setting one sets its option).</summary>
     public class AppearanceObject
     {
-        public Color BackColor { get; set; }
+        Color backColor, foreColor;
+        Font font;
+        public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = true; } }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get; set; }
+        public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = true; } }
         public Color BorderColor { get; set; }
-        public Font Font { get; set; }
+        public Font Font { get => font; set { font = value; Options.UseFont = true; } }
         public LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();

@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (own code written from the callers, not the vendor's).
 using System;
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
@@ -226,7 +227,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         internal override void EnsureControls(VGridControl g)
         {
             while (cells.Count < PropertiesCollection.Count)
-                cells.Add(new Label { AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft });
+                cells.Add(new Label { TextAlign = ContentAlignment.MiddleLeft });
             foreach (var c in cells)
             {
                 c.Font = g.ValueFont;
@@ -249,7 +250,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
         internal override int Arrange(int header, int width, int y)
         {
-            int h = Height > 0 ? Height : (cells.Count > 0 ? cells[0].PreferredHeight + 4 : 20);
+            int h = Math.Max(Height, cells.Count > 0 ? cells.Max(c => c.Font.Height) + 4 : 20);
             int total = 0;
             foreach (MultiEditorRowProperties p in PropertiesCollection) total += p.CellWidth > 0 ? p.CellWidth : 100;
             int x = header, avail = Math.Max(1, width - header);
