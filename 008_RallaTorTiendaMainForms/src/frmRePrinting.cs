@@ -2,10 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using RallaTor.GUI.FormBases;
 using RallaTor.DAL;
-using RallaTor.UTIL;
-using RallaTor.Business;
-using RallaTor.Data;
-using RallaTor.GUI.UserControls;
 
 namespace RallaTor.Tienda.MainForms
 {
