@@ -5,6 +5,7 @@ namespace Impresion
     /// </summary>
     public enum TipoFormato
     {
-        Documentos
+        Documentos,
+        Vouchers
     }
 }
