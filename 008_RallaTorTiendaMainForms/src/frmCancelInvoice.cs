@@ -206,7 +206,7 @@ namespace RallaTor.Tienda.MainForms
                             {
                                 blnAnularEnCreditoml = true;
                             }
-                            Exito = blnAnularEnCreditoml;
+                            Exito = Exito && blnAnularEnCreditoml;
                             }
                             if (Exito)
                             {
@@ -523,7 +523,7 @@ namespace RallaTor.Tienda.MainForms
                                                             }
                                                             else
                                                             {
-                                                                RealizarTransaccion(Sup, autorizacion, numcuenta, referencianumerica, montotransaccion, r.ItemArray[4].ToString());
+                                                                RealizarTransaccion(Sup, autorizacion, numcuenta, referencianumerica, montotransaccion, r.ItemArray[0].ToString());
                                                                 
                                                             }
                                                         }

@@ -53,7 +53,7 @@ namespace RallaTor.Tienda.MainForms
             this.btnPagos.Click += new System.EventHandler(this.btnPagos_Click);
             this.btnAnular.Size = new System.Drawing.Size(150, 40);
             this.btnAnular.Text = "Anular documentos";
-            this.btnAnular.Enabled = false;
+            this.btnAnular.Enabled = true;
             this.btnAnular.Click += new System.EventHandler(this.btnAnular_Click);
             this.btnPagoServicios.Size = new System.Drawing.Size(150, 40);
             this.btnPagoServicios.Text = "Pago de servicios";
