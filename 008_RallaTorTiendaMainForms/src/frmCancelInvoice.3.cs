@@ -135,7 +135,7 @@ namespace RallaTor.Tienda.MainForms
         {
             try
             {
-                string r = Enviar(ConfigurationManager.AppSettings["UrlCredix"] + "anular", "objeto=" + numObjeto + "&usuario=" + CApp.usuario + "&caja=" + Program.Caja);
+                string r = Enviar(ConfigurationManager.AppSettings["UrlCredix"] + "anular", "transaccion=" + numObjeto);
                 return r.StartsWith("00");
             }
             catch (WebException)
