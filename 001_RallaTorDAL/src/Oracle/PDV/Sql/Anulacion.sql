@@ -13,10 +13,6 @@ SELECT v.vale, v.estado, CASE v.estado WHEN 'E' THEN 'Emitido' WHEN 'C' THEN 'Ca
        v.tipo, v.socio, s.nombre, v.monto, v.vence_el, v.creado_el, v.observaciones
 FROM wms_vales v LEFT JOIN wms_socios s ON s.socio = v.socio WHERE v.vale = :VALE;
 
--- name: DOMAINS
-SELECT * FROM cg_ref_codes
-WHERE rv_domain = :RV_DOMAIN OR rv_domain || ''' AND RV_LOW_VALUE = ''' || rv_low_value = :RV_DOMAIN;
-
 -- name: SubTipoDocumento
 SELECT subtipo_documento FROM wms_documentos WHERE documento = :DOCUMENTO;
 
