@@ -73,8 +73,8 @@ namespace RallaTor.Tienda.MainForms
             // 
             this.multiEditorRow1.Name = "multiEditorRow1";
             this.multiEditorRow1.PropertiesCollection.AddRange(new DevExpress.XtraVerticalGrid.Rows.MultiEditorRowProperties[] {
-                new DevExpress.XtraVerticalGrid.Rows.MultiEditorRowProperties { Caption = "Serie", Value = "" },
-                new DevExpress.XtraVerticalGrid.Rows.MultiEditorRowProperties { Caption = "Número", Value = "" }});
+                new DevExpress.XtraVerticalGrid.Rows.MultiEditorRowProperties { Caption = "Serie", FieldName = "SERIE", Value = "" },
+                new DevExpress.XtraVerticalGrid.Rows.MultiEditorRowProperties { Caption = "Número", FieldName = "NO_DOCUMENTO", Value = "" }});
             this.multiEditorRow1.Properties.Caption = "Documento (serie, número)";
             this.vGridControl1.Rows.Add(this.multiEditorRow1);
             this.vGridControl1.Location = new System.Drawing.Point(12, 12);
@@ -103,8 +103,6 @@ namespace RallaTor.Tienda.MainForms
             this.xtraTabPage1.Controls.Add(this.gcDetalle);
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Text = "Facturas";
-            this.gcDetalle.DataSource = this.dsPDV1;
-            this.gcDetalle.DataMember = "TDA_DETALLE_PEDIDO";
             this.gcDetalle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcDetalle.MainView = this.gvDetalle;
             this.gcDetalle.Name = "gcDetalle";
@@ -115,6 +113,8 @@ namespace RallaTor.Tienda.MainForms
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CANTIDAD", Caption = "Cantidad", Visible = true },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TOTAL_LINEA", Caption = "Total", Visible = true }});
             this.gvDetalle.GridControl = this.gcDetalle;
+            this.gcDetalle.DataSource = this.dsPDV1;
+            this.gcDetalle.DataMember = "TDA_DETALLE_PEDIDO";
             // 
             // xtpTransacciones
             // 
@@ -153,8 +153,6 @@ namespace RallaTor.Tienda.MainForms
             this.xtraTabPage3.Controls.Add(this.gcDetRecibo);
             this.xtraTabPage3.Name = "xtraTabPage3";
             this.xtraTabPage3.Text = "Recibos";
-            this.gcDetRecibo.DataSource = this.dsPDV1;
-            this.gcDetRecibo.DataMember = "TDA_DATOS_DOCUMENTO";
             this.gcDetRecibo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcDetRecibo.MainView = this.gvDetRecibo;
             this.gcDetRecibo.Name = "gcDetRecibo";
@@ -165,14 +163,14 @@ namespace RallaTor.Tienda.MainForms
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NOMBRE", Caption = "Cliente", Visible = true },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TOTAL", Caption = "Total", Visible = true }});
             this.gvDetRecibo.GridControl = this.gcDetRecibo;
+            this.gcDetRecibo.DataSource = this.dsPDV1;
+            this.gcDetRecibo.DataMember = "TDA_DATOS_DOCUMENTO";
             // 
             // xtpVales
             // 
             this.xtpVales.Controls.Add(this.gcVales);
             this.xtpVales.Name = "xtpVales";
             this.xtpVales.Text = "Vales";
-            this.gcVales.DataSource = this.dsPDV1;
-            this.gcVales.DataMember = "TDA_V_CONSULTA_VALES";
             this.gcVales.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcVales.MainView = this.gvVales;
             this.gcVales.Name = "gcVales";
@@ -182,6 +180,8 @@ namespace RallaTor.Tienda.MainForms
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NOMBRE", Caption = "Cliente", Visible = true },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MONTO", Caption = "Monto", Visible = true }});
             this.gvVales.GridControl = this.gcVales;
+            this.gcVales.DataSource = this.dsPDV1;
+            this.gcVales.DataMember = "TDA_V_CONSULTA_VALES";
             // 
             // buttons
             // 

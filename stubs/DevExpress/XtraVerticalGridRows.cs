@@ -217,16 +217,24 @@ namespace DevExpress.XtraVerticalGrid.Rows
     /// <summary>Several fields on one line; shown as value labels (text from FieldName + Format).</summary>
     public class MultiEditorRow : BaseRow
     {
-        readonly List<Label> cells = new List<Label>();
+        readonly List<TextBox> cells = new List<TextBox>();
+        bool refreshing;
         public MultiEditorRow() { PropertiesCollection = new MultiEditorRowPropertiesCollection(this); }
         public MultiEditorRowPropertiesCollection PropertiesCollection { get; }
         public SeparatorKind SeparatorKind { get; set; }
         public string SeparatorString { get; set; } = "";
 
+        /// <summary>The row caption in the header; one text cell per property, typed values go to its Value (unbound grid).</summary>
         internal override void EnsureControls(VGridControl g)
         {
+            MakeCaption(g, false);
             while (cells.Count < PropertiesCollection.Count)
-                cells.Add(new Label { AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft });
+            {
+                int i = cells.Count;
+                var t = new TextBox { BorderStyle = BorderStyle.FixedSingle };
+                t.TextChanged += (s, e) => { var p = PropertiesCollection[i]; if (!refreshing && !p.ReadOnly && Grid?.IsBound != true) p.SetValueFromEditor(t.Text); };
+                cells.Add(t);
+            }
             foreach (var c in cells)
             {
                 c.Font = g.ValueFont;
@@ -235,21 +243,25 @@ namespace DevExpress.XtraVerticalGrid.Rows
             }
         }
 
-        internal override IEnumerable<Control> OwnControls() { for (int i = 0; i < Math.Min(cells.Count, PropertiesCollection.Count); i++) yield return cells[i]; }
+        internal override IEnumerable<Control> OwnControls() { if (caption != null) yield return caption; for (int i = 0; i < Math.Min(cells.Count, PropertiesCollection.Count); i++) yield return cells[i]; }
 
         internal override void RefreshCell()
         {
+            base.RefreshCell();
+            refreshing = true;
             for (int i = 0; i < Math.Min(cells.Count, PropertiesCollection.Count); i++)
             {
                 var p = PropertiesCollection[i];
-                string t = p.DisplayText;
-                cells[i].Text = string.IsNullOrEmpty(p.FieldName) ? p.Caption : t;
+                if (cells[i].Text != p.DisplayText) cells[i].Text = p.DisplayText;
+                cells[i].ReadOnly = p.ReadOnly || Grid?.IsBound == true;
             }
+            refreshing = false;
         }
 
         internal override int Arrange(int header, int width, int y)
         {
             int h = Height > 0 ? Height : (cells.Count > 0 ? cells[0].PreferredHeight + 4 : 20);
+            caption?.SetBounds(Depth * 12, y, Math.Max(1, header - Depth * 12), h);
             int total = 0;
             foreach (MultiEditorRowProperties p in PropertiesCollection) total += p.CellWidth > 0 ? p.CellWidth : 100;
             int x = header, avail = Math.Max(1, width - header);
