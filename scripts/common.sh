@@ -67,6 +67,8 @@ start_stubs() {
   # Payments
   # Cancel invoices
   # Service payments: top-ups
+  start_stub Recargas 8703
+  start_stub PagoNet 8704
   # Service payments: bills
   # Loyalty
   sleep 1
