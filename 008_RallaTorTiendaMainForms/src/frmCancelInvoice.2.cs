@@ -25,7 +25,7 @@ namespace RallaTor.Tienda.MainForms
 {
     public partial class frmCancelInvoice : RallaTor.GUI.FormBases.frmBase
     {
-        private static void imprimirDocumentoPreimpresaDOS(long documento, string Impresora, string codigoReporte, string formato, string batName, string prefijo)
+        internal static void imprimirDocumentoPreimpresaDOS(long documento, string Impresora, string codigoReporte, string formato, string batName, string prefijo)
         {
             string reportes = Helpers.ObjToStr(CApp.GetParam("PIXV"));
             // PIXV "NO" prints through the report engine. Any other value, including an empty one,
@@ -125,7 +125,7 @@ namespace RallaTor.Tienda.MainForms
             }
         }
 
-        static private void imprimirDocumentoDOS(Int64 documento, String Impresora, long formato, String prefijo, String BatName)
+        static internal void imprimirDocumentoDOS(Int64 documento, String Impresora, long formato, String prefijo, String BatName)
         {
             // An empty batch name falls back to imprimir.bat in the application's startup folder.
             if (BatName == "") BatName = "imprimir.bat";
