@@ -47,16 +47,6 @@ CREATE TABLE wms_telef_conciliacion (
   ref_externa varchar(20), total numeric, fecha varchar(20), tiempo_resp numeric, inf_partic varchar(60),
   registrado timestamp DEFAULT now()
 );
-CREATE TABLE IF NOT EXISTS cg_ref_codes (
-  rv_domain varchar(100),
-  rv_low_value varchar(240),
-  rv_high_value varchar(240),
-  rv_abbreviation varchar(240),
-  rv_meaning varchar(240),
-  rv_mpnc01 numeric, rv_mpnc02 numeric, rv_mpnc03 numeric,
-  rv_mpcc00 varchar(240), rv_mpcc01 varchar(240), rv_mpcc02 varchar(240), rv_mpcc03 varchar(240),
-  PRIMARY KEY (rv_domain, rv_low_value)
-);
 
 CREATE PROCEDURE wms_p_bitac_int(pusuario varchar, ptotal numeric, ptelefono varchar, pproveedor varchar, poperador varchar, pid numeric)
 LANGUAGE sql AS $$

@@ -80,6 +80,3 @@ SELECT d.documento, c.rv_mpcc00, c.rv_mpcc02::numeric, '' AS prefijo, '' AS bat
 FROM wms_documentos d, cg_ref_codes c
 WHERE d.documento = :pDoc AND c.rv_domain = 'DOCUMENTOS TIENDA' AND c.rv_low_value = 'RR';
 
--- name: DOMAINS
-SELECT * FROM cg_ref_codes
-WHERE rv_domain = :RV_DOMAIN OR rv_domain || ''' AND RV_LOW_VALUE = ''' || rv_low_value = :RV_DOMAIN;
