@@ -1,5 +1,5 @@
 -- Anulacion de facturas, recibos, transacciones con tarjeta y vales: bitacora de tarjetas, cupones,
--- vales, dominios de impresion, vistas de los reportes de documentos y archivos de impresion.
+-- vales, formatos de impresion, vistas de los reportes de documentos y archivos de impresion.
 -- Datos de ejemplo: facturas pagadas en efectivo, con tarjeta BAC y BCR, un recibo y vales.
 CREATE SEQUENCE sec_tr_tarj START 100;
 CREATE TABLE wms_log_tarjetas (
@@ -33,16 +33,6 @@ CREATE TABLE wms_vales (
   vence_el timestamp,
   creado_el timestamp DEFAULT now(),
   observaciones varchar(200)
-);
-CREATE TABLE IF NOT EXISTS cg_ref_codes (
-  rv_domain varchar(100),
-  rv_low_value varchar(240),
-  rv_high_value varchar(240),
-  rv_abbreviation varchar(240),
-  rv_meaning varchar(240),
-  rv_mpnc01 numeric, rv_mpnc02 numeric, rv_mpnc03 numeric,
-  rv_mpcc00 varchar(240), rv_mpcc01 varchar(240), rv_mpcc02 varchar(240), rv_mpcc03 varchar(240),
-  PRIMARY KEY (rv_domain, rv_low_value)
 );
 -- Los archivos de texto que imprime imprimir.bat (el servidor no escribe en el disco de la caja).
 CREATE TABLE tda_archivos_impresion (
@@ -119,7 +109,7 @@ BEGIN
   RETURN archivo;
 END $$ LANGUAGE plpgsql;
 
-INSERT INTO cg_parameters VALUES ('NTDA', 'Nombre de la tienda', 'Tienda Central') ON CONFLICT DO NOTHING;
+INSERT INTO cg_parameters VALUES ('NTDA', 'Nombre de la tienda', 'Tienda Central');
 -- Formatos de los documentos de la tienda: RV_MPNC03 3 = preimpreso (DOS), otro = tiquete;
 -- RV_MPCC00 impresora, RV_MPCC02 formato, RV_MPCC03 reporte, RV_MPNC02 copias.
 INSERT INTO cg_ref_codes (rv_domain, rv_low_value, rv_meaning, rv_mpnc02, rv_mpnc03, rv_mpcc00, rv_mpcc02, rv_mpcc03) VALUES
@@ -127,8 +117,7 @@ INSERT INTO cg_ref_codes (rv_domain, rv_low_value, rv_meaning, rv_mpnc02, rv_mpn
   ('DOCUMENTOS TIENDA', 'CP', 'Copia de la nota de credito', 1, 2, 'tiquetes', '2', 'NCTKT'),
   ('DOCUMENTOS TIENDA', 'FAP', 'Factura', 1, 3, 'preimpresos', '3', 'FACPRE'),
   ('DOCUMENTOS TIENDA', 'VOO', 'Voucher original', 1, 2, 'tiquetes', '5', ''),
-  ('DOCUMENTOS TIENDA', 'VOC', 'Voucher copia', 1, 2, 'tiquetes', '6', '')
-ON CONFLICT DO NOTHING;
+  ('DOCUMENTOS TIENDA', 'VOC', 'Voucher copia', 1, 2, 'tiquetes', '6', '');
 
 INSERT INTO wms_documentos (documento, tipo_documento, no_documento, serie, documento_padre, jornada, caja, socio, usuario1, total, saldo, subtipo_documento) VALUES
   (2001, 'F', '5001', 'A', 1001, 1, 1, 1, 'CAJERO', 25000, 0, 'F'),
