@@ -57,7 +57,7 @@ namespace RallaTor.Tienda.MainForms
             this.btnAnular.Click += new System.EventHandler(this.btnAnular_Click);
             this.btnPagoServicios.Size = new System.Drawing.Size(150, 40);
             this.btnPagoServicios.Text = "Pago de servicios";
-            this.btnPagoServicios.Enabled = false;
+            this.btnPagoServicios.Enabled = true;
             this.btnPagoServicios.Click += new System.EventHandler(this.btnPagoServicios_Click);
             this.btnAfiliacion.Size = new System.Drawing.Size(150, 40);
             this.btnAfiliacion.Text = "Afiliacion Mis Puntos";
