@@ -68,6 +68,7 @@ start_stubs() {
   # Cancel invoices
   # Service payments: top-ups
   # Service payments: bills
+  start_stub Convenios 8705
   # Loyalty
   sleep 1
 }
