@@ -201,8 +201,8 @@ namespace RallaTor.Tienda.MainForms.Forms
         {
             try
             {
-                // Items are appended without clearing first, so each call adds the companies again
-                // on top of any already listed.
+                // The list is cleared first, so each call lists the companies once.
+                this.iCBoxAgua_Inst.Properties.Items.Clear();
                 System.Data.DataSet datos = CApp.bll.getDataSet("PDV", "C_INST_LORRATIX");
                 ImageComboBoxItem cbItem;
 
@@ -229,6 +229,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
                 cr.fi.altetec.wservices.Convenios1 Cobj;
                 ImageComboBoxItem cbItem;
+                Lconvenios.Clear();
 
                 foreach (DataRow row_ in datos.Tables[0].Rows)
                 {
@@ -243,8 +244,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                     Cobj.strTipoPago = row_[5].ToString();
                     Cobj.strValidarAntiguedad = row_[7].ToString();
                     
-                    // Lconvenios is not cleared here, so agreements from earlier companies stay in
-                    // the list after the company changes.
+                    // Lconvenios is cleared above, so it holds this company's agreements in the
+                    // order of the combo.
                     Lconvenios.Add(Cobj);
 
                     // The combo value is the agreement code from column 0 and the text is the name

@@ -215,11 +215,11 @@ namespace RallaTor.Tienda.MainForms.Forms
                             request.nTipoLlave = int.Parse(varCLlave);
                             request.strCodMoneda = CRecRes.strCodMoneda;
                             request.strTipoCanal = CRecRes.strTipoCanal;
-                          
+
+                            // Stored before the call, as in colones, so the payment can be reversed.
+                            RegistroBDBNRequest(request, txtNombClient.Text);
                             response = objBN.EjecutarPagoServicio(request);
 
-                            // The dollars branch does not call RegistroBDBNRequest before sending.
-                            // A request row is written for it only by the SOAP failure handler.
                             if (response.strCodRespuesta=="00")
                             {
                                 // The receipt total is stored in local currency: the dollar amount
