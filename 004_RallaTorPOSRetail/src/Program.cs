@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using RallaTor.BLL;
 using RallaTor.GUI;
-using RallaTor.Controls;
 
 using Microsoft.Win32;
 using RallaTor.Tienda;
