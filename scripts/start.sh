@@ -18,4 +18,6 @@ cat > "$HOME/.mono/registry/CurrentUser/software/telbefen/pos retail 8.0.0/value
 XML
 start_xvfb
 cd "$exe_dir"
+# The bill payments write copies of the bank calls to the C: drive root ("C://..."): a C: folder here.
+mkdir -p "C:"
 mono RallaTorPOSRetail.exe
