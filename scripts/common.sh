@@ -70,6 +70,7 @@ start_stubs() {
   start_stub Recargas 8703
   start_stub PagoNet 8704
   # Service payments: bills
+  start_stub Convenios 8705
   # Loyalty
   sleep 1
 }
