@@ -14,10 +14,7 @@ using DevExpress.XtraGrid.Views.Base;
 using RallaTor.GUI;
 using RallaTor.Utils;
 using RallaTor.GUI.FormBases;
-using RallaTor.GUI.Controls;
-using RallaTor.Logs;
 
-using RallaTor.MODEL;
 using System.Collections;
 using RallaTor.Reports;
 
