@@ -627,7 +627,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // txtLlave
             // 
-            this.txtLlave.Location = new System.Drawing.Point(450, 12);
+            this.txtLlave.Location = new System.Drawing.Point(110, 44);
             this.txtLlave.Name = "txtLlave";
             this.txtLlave.Size = new System.Drawing.Size(220, 24);
             this.txtLlave.TabIndex = 1;
@@ -635,7 +635,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // btnConsAgua
             // 
-            this.btnConsAgua.Location = new System.Drawing.Point(690, 8);
+            this.btnConsAgua.Location = new System.Drawing.Point(350, 40);
             this.btnConsAgua.Name = "btnConsAgua";
             this.btnConsAgua.Size = new System.Drawing.Size(130, 30);
             this.btnConsAgua.TabIndex = 2;
@@ -645,9 +645,9 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // gridCtrlAguaPend
             // 
-            this.gridCtrlAguaPend.Location = new System.Drawing.Point(12, 48);
+            this.gridCtrlAguaPend.Location = new System.Drawing.Point(12, 80);
             this.gridCtrlAguaPend.Name = "gridCtrlAguaPend";
-            this.gridCtrlAguaPend.Size = new System.Drawing.Size(810, 300);
+            this.gridCtrlAguaPend.Size = new System.Drawing.Size(810, 260);
             this.gridCtrlAguaPend.TabIndex = 3;
             this.gridCtrlAguaPend.MainView = this.gridView3;
 
@@ -665,7 +665,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // txtNombClient
             // 
-            this.txtNombClient.Location = new System.Drawing.Point(110, 360);
+            this.txtNombClient.Location = new System.Drawing.Point(110, 352);
             this.txtNombClient.Name = "txtNombClient";
             this.txtNombClient.Size = new System.Drawing.Size(300, 24);
             this.txtNombClient.TabIndex = 4;
@@ -674,7 +674,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // txtmoneda
             // 
-            this.txtmoneda.Location = new System.Drawing.Point(530, 360);
+            this.txtmoneda.Location = new System.Drawing.Point(110, 384);
             this.txtmoneda.Name = "txtmoneda";
             this.txtmoneda.Size = new System.Drawing.Size(80, 24);
             this.txtmoneda.TabIndex = 5;
@@ -683,7 +683,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // txtmonto
             // 
-            this.txtmonto.Location = new System.Drawing.Point(110, 396);
+            this.txtmonto.Location = new System.Drawing.Point(110, 416);
             this.txtmonto.Name = "txtmonto";
             this.txtmonto.Size = new System.Drawing.Size(160, 24);
             this.txtmonto.TabIndex = 6;
@@ -692,7 +692,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // txtICEMES
             // 
-            this.txtICEMES.Location = new System.Drawing.Point(530, 396);
+            this.txtICEMES.Location = new System.Drawing.Point(110, 448);
             this.txtICEMES.Name = "txtICEMES";
             this.txtICEMES.Size = new System.Drawing.Size(120, 24);
             this.txtICEMES.TabIndex = 7;
@@ -728,7 +728,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             this.layoutControlItem12.Control = this.txtLlave;
             this.layoutControlItem12.CustomizationFormText = "Llave";
-            this.layoutControlItem12.Location = new System.Drawing.Point(352, 12);
+            this.layoutControlItem12.Location = new System.Drawing.Point(12, 44);
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Size = new System.Drawing.Size(320, 28);
             this.layoutControlItem12.Text = "Llave";
@@ -738,7 +738,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             this.layoutControlItem4.Control = this.btnConsAgua;
             this.layoutControlItem4.CustomizationFormText = "";
-            this.layoutControlItem4.Location = new System.Drawing.Point(690, 8);
+            this.layoutControlItem4.Location = new System.Drawing.Point(350, 40);
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.Size = new System.Drawing.Size(130, 30);
             this.layoutControlItem4.Text = "";
@@ -749,9 +749,9 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             this.layoutControlItem8.Control = this.gridCtrlAguaPend;
             this.layoutControlItem8.CustomizationFormText = "";
-            this.layoutControlItem8.Location = new System.Drawing.Point(12, 48);
+            this.layoutControlItem8.Location = new System.Drawing.Point(12, 80);
             this.layoutControlItem8.Name = "layoutControlItem8";
-            this.layoutControlItem8.Size = new System.Drawing.Size(810, 300);
+            this.layoutControlItem8.Size = new System.Drawing.Size(810, 260);
             this.layoutControlItem8.Text = "";
             this.layoutControlItem8.TextVisible = false;
 
@@ -760,7 +760,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             this.layoutControlItem14.Control = this.txtNombClient;
             this.layoutControlItem14.CustomizationFormText = "Cliente";
-            this.layoutControlItem14.Location = new System.Drawing.Point(12, 360);
+            this.layoutControlItem14.Location = new System.Drawing.Point(12, 352);
             this.layoutControlItem14.Name = "layoutControlItem14";
             this.layoutControlItem14.Size = new System.Drawing.Size(400, 28);
             this.layoutControlItem14.Text = "Cliente";
@@ -770,9 +770,9 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             this.layoutControlItem11.Control = this.txtmoneda;
             this.layoutControlItem11.CustomizationFormText = "Moneda";
-            this.layoutControlItem11.Location = new System.Drawing.Point(432, 360);
+            this.layoutControlItem11.Location = new System.Drawing.Point(12, 384);
             this.layoutControlItem11.Name = "layoutControlItem11";
-            this.layoutControlItem11.Size = new System.Drawing.Size(180, 28);
+            this.layoutControlItem11.Size = new System.Drawing.Size(200, 28);
             this.layoutControlItem11.Text = "Moneda";
 
             // 
@@ -780,7 +780,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             this.layoutControlItem15.Control = this.txtmonto;
             this.layoutControlItem15.CustomizationFormText = "Monto";
-            this.layoutControlItem15.Location = new System.Drawing.Point(12, 396);
+            this.layoutControlItem15.Location = new System.Drawing.Point(12, 416);
             this.layoutControlItem15.Name = "layoutControlItem15";
             this.layoutControlItem15.Size = new System.Drawing.Size(260, 28);
             this.layoutControlItem15.Text = "Monto";
@@ -790,7 +790,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             this.layoutControlItem9.Control = this.txtICEMES;
             this.layoutControlItem9.CustomizationFormText = "Mes";
-            this.layoutControlItem9.Location = new System.Drawing.Point(432, 396);
+            this.layoutControlItem9.Location = new System.Drawing.Point(12, 448);
             this.layoutControlItem9.Name = "layoutControlItem9";
             this.layoutControlItem9.Size = new System.Drawing.Size(220, 28);
             this.layoutControlItem9.Text = "Mes";
