@@ -44,7 +44,7 @@ CREATE TABLE tda_archivos_impresion (
 CREATE VIEW tda_v_rep_documentos AS
 SELECT d.documento, d.socio, s.socio_alterno, s.nombre, s.nit, d.total,
        CASE d.tipo_documento WHEN 'F' THEN 'FACTURA' WHEN 'NC' THEN 'NOTA DE CREDITO' WHEN 'R' THEN 'RECIBO'
-            WHEN 'DV' THEN 'DEVOLUCION' ELSE 'PEDIDO' END AS descripcion,
+            WHEN 'DV' THEN 'DEVOLUCION' WHEN 'RR' THEN 'RECIBO DE SERVICIOS' ELSE 'PEDIDO' END AS descripcion,
        COALESCE((SELECT value FROM cg_parameters WHERE parameter = 'NTDA'), '') AS tienda,
        d.serie, d.no_documento, d.caja, d.jornada, d.fecha_emision, d.estado AS custom0
 FROM wms_documentos d LEFT JOIN wms_socios s ON s.socio = d.socio;

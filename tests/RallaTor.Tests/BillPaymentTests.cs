@@ -17,11 +17,19 @@ namespace RallaTor.Tests
 {
     /// <summary>
     /// The bill panel of frmPagoServicios against the Convenios stand-in (bills seeded there:
-    /// 4401/4402/4403 water, 7701/7702 electricity, 9901 cable in dollars).
+    /// 4401/4402/4403 water, 7701/7702/7703 electricity, 9901 cable in dollars).
     /// </summary>
     public class BillPaymentTests : IDisposable
     {
         private readonly frmPagoServicios frm;
+        // The receipt's text is written to the database, then the print batch file is started from
+        // the startup folder: in the runner that is the runner's own folder, which has none.
+        private const string SinBat = "Impresión de Documentos: Cannot find the specified file";
+
+        static BillPaymentTests()
+        {
+            Configuracion.Conservar();
+        }
 
         public BillPaymentTests()
         {
@@ -96,13 +104,14 @@ namespace RallaTor.Tests
         {
             Consultar("1", "4403");
             string comprobante = Pagar("4403");
-            Assert.Empty(Dialogs.Messages);
+            Assert.Equal(new[] { SinBat }, Dialogs.Messages);
+            Assert.Contains("Comprobante " + comprobante, (string)Db("SELECT a.texto FROM tda_archivos_impresion a JOIN wms_recibos_bnserv r ON a.archivo = r.documento || '.txt' WHERE r.comprobante = @p", comprobante));
             Assert.Equal("00", Db("SELECT strcodres FROM wms_ibnserv_res WHERE nnumcomprobante = @p::numeric", comprobante));
             Assert.Equal(4L, Db("SELECT count(*) FROM wms_ibnserv_ra WHERE nnumcomprobante = @p::numeric", comprobante));
             Assert.Equal(11250m, Db("SELECT d.total FROM wms_recibos_bnserv r JOIN wms_documentos d USING (documento) WHERE r.comprobante = @p AND d.tipo_documento = 'RR'", comprobante));
 
             Assert.Equal(0, Consultar("1", "4403").RowCount);
-            Assert.Equal(new[] { "Recibos: No tiene recibos pendientes" }, Dialogs.Messages);
+            Assert.Equal(new[] { SinBat, "Recibos: No tiene recibos pendientes" }, Dialogs.Messages);
         }
 
         [Fact]
@@ -111,7 +120,7 @@ namespace RallaTor.Tests
             Consultar("3", "9901");
             Assert.Equal("DOL", Control<TextBox>("txtmoneda").Text);
             string comprobante = Pagar("9901");
-            Assert.Empty(Dialogs.Messages);
+            Assert.Equal(new[] { SinBat }, Dialogs.Messages);
             Assert.Equal(35.50m * 540, Db("SELECT d.total FROM wms_recibos_bnserv r JOIN wms_documentos d USING (documento) WHERE r.comprobante = @p", comprobante));
             Assert.Equal(1, Consultar("3", "9901").RowCount);
         }
@@ -142,6 +151,28 @@ namespace RallaTor.Tests
             Assert.Equal(0, Enumerable.Range(0, hechos.RowCount).Count(i => Convert.ToString(hechos.GetRowCellValue(i, hechos.Columns[3])) == comprobante));
             Control<SimpleButton>("btnAgua").PerformClick();
             Assert.Equal(1, Consultar("2", "7702").RowCount);
+        }
+
+        [Fact]
+        public void RulesOfTheChosenCompanysAgreementDecide()
+        {
+            // Water (exact amount, oldest bill first): the newer bill, then the oldest with another amount.
+            GridView bills = Consultar("1", "4401");
+            bills.FocusedRowHandle = 1;
+            Control<SimpleButton>("sbtnPagar").PerformClick();
+            bills.FocusedRowHandle = 0;
+            Control<TextBox>("txtmonto").Text = "12600";
+            Control<SimpleButton>("sbtnPagar").PerformClick();
+            Assert.Equal(new[] { "ERROR: No puedes pagar este recibo ya que tienes otro pendiente", "ERROR: El monto no es permitido" }, Dialogs.Messages);
+            Assert.Null(Db("SELECT 1 FROM wms_ibnserv_req WHERE strvalorserv = @p", "4401"));
+
+            // After the company changes, electricity's rules (at least the amount, any bill) apply.
+            Dialogs.Messages.Clear();
+            bills = Consultar("2", "7703");
+            bills.FocusedRowHandle = 1;
+            Control<TextBox>("txtmonto").Text = "17000";
+            Assert.Equal("00", Db("SELECT s.strcodres FROM wms_ibnserv_res s WHERE s.nnumcomprobante = @p::numeric", Pagar("7703")));
+            Assert.Equal(new[] { SinBat }, Dialogs.Messages);
         }
 
         [Fact]
