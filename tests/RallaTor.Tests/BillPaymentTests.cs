@@ -150,6 +150,8 @@ namespace RallaTor.Tests
             Assert.Equal("Reversion correcta", Db("SELECT estado FROM wms_bitac_revbn WHERE comprobante = @p", comprobante));
             Assert.Equal(0, Enumerable.Range(0, hechos.RowCount).Count(i => Convert.ToString(hechos.GetRowCellValue(i, hechos.Columns[3])) == comprobante));
             Control<SimpleButton>("btnAgua").PerformClick();
+            Panel recibos = Control<Panel>("panel3");
+            Assert.Same(recibos, Control<PanelControl>("pnlAgua").GetChildAtPoint(new System.Drawing.Point(recibos.Left + 10, recibos.Top + 10)));
             Assert.Equal(1, Consultar("2", "7702").RowCount);
         }
 

@@ -456,8 +456,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             // 
             // pnlAgua
             // 
-            this.pnlAgua.Controls.Add(this.panel4);
             this.pnlAgua.Controls.Add(this.panel3);
+            this.pnlAgua.Controls.Add(this.panel4);
             this.pnlAgua.Controls.Add(this.panelControl4);
             this.pnlAgua.Controls.Add(this.panel2);
             this.pnlAgua.Dock = System.Windows.Forms.DockStyle.Fill;
