@@ -65,6 +65,7 @@ start_stub() {
 
 start_stubs() {
   # Payments
+  start_stub Credix 8701 6000111122223333:188:500000 6000222233334444:840:2000 6000999900001111:188:1000
   # Cancel invoices
   # Service payments: top-ups
   # Service payments: bills

@@ -6,14 +6,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
-using RallaTor.Model.Datos;
 using RallaTor.Tienda.MainForms.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Calendar;
 using RallaTor.GUI;
 using RallaTor.Utils;
-using RallaTor.Tienda.MainForms.Common;
 using RallaTor.Tienda.MainForms.Forms.Credix;
 using RallaTor.Model.PDV;
 
@@ -311,7 +309,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             decimal vrunded  = decimal.Round(pmonto,2);
             // decimal.Round keeps the value's own scale when it has fewer than two decimals, so
             // 12.5 stays "12.5". The string overload pads it to two digits.
-            return FmtMonto(vrunded.ToString());
+            return FmtMonto(vrunded.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lueMoneda;
         private DevExpress.XtraVerticalGrid.Rows.EditorRow rowMoneda;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtMonto;
-        private RallaTor.Model.PDV.DsGeneral dsGeneral1;
+        private RallaTor.Model.General.CgRefCodes dsGeneral1;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtAutorizacion;
         public DevExpress.XtraVerticalGrid.VGridControl Vgc;
         public DevExpress.XtraVerticalGrid.Rows.EditorRow rowAUTORIZACION;
@@ -280,7 +280,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         {
             this.Vgc = new DevExpress.XtraVerticalGrid.VGridControl();
             this.lueBanco = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.dsGeneral1 = new RallaTor.Model.PDV.DsGeneral();
+            this.dsGeneral1 = new RallaTor.Model.General.CgRefCodes();
             this.txtCheque = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.lueMoneda = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.dsTienda1 = new RallaTor.Model.PDV.DsPDV();

@@ -27,7 +27,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         private DevExpress.XtraVerticalGrid.Rows.CategoryRow catCash;
         private DevExpress.XtraVerticalGrid.Rows.EditorRow rowMoneda;
         public DevExpress.XtraVerticalGrid.Rows.EditorRow rowMONTO;
-        private RallaTor.Model.PDV.DsGeneral dsGeneral1;
+        private RallaTor.Model.General.CgRefCodes dsGeneral1;
         private RallaTor.Model.PDV.DsPDV dsTienda1;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtConstancia;
         public DevExpress.XtraVerticalGrid.Rows.EditorRow rowConstancia;
@@ -96,7 +96,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             // OriginalValue is null the comparison is false, so the converted amount is used.
             vPayment = this.OriginalValue < vMonto * Rate ? this.OriginalValue.Value : vMonto * Rate;
             vPaymentCurrency = vMonto * Rate;
-            Pagar(vPayment, vPaymentCurrency, Rate, this.Currency, vMonto, rowConstancia.Properties.Value.ToString());
+            Pagar(vPayment, vPaymentCurrency, Rate, this.Currency, vMonto, Helpers.ObjToStr(pConstancia));
             // The converted amount is passed as the sender, so handlers read it from the first
             // argument; the event args are always null.
             if (PayWithExImp != null) PayWithExImp(vPaymentCurrency, null);
@@ -163,7 +163,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             this.rowMoneda = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.rowMONTO = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.rowConstancia = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
-            this.dsGeneral1 = new RallaTor.Model.PDV.DsGeneral();
+            this.dsGeneral1 = new RallaTor.Model.General.CgRefCodes();
             this.txtConstancia = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             ((System.ComponentModel.ISupportInitialize)(this.Vgc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.calcCash)).BeginInit();

@@ -15,7 +15,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         private DevExpress.XtraVerticalGrid.Rows.CategoryRow catCash;
         private DevExpress.XtraVerticalGrid.Rows.EditorRow rowMoneda;
         public DevExpress.XtraVerticalGrid.Rows.EditorRow rowMONTO;
-        private RallaTor.Model.PDV.DsGeneral dsGeneral1;
+        private RallaTor.Model.General.CgRefCodes dsGeneral1;
         private RallaTor.Model.PDV.DsPDV dsTienda1;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtConstancia;
 
@@ -50,7 +50,7 @@ namespace RallaTor.Tienda.MainForms.Controls
 			this.catCash = new DevExpress.XtraVerticalGrid.Rows.CategoryRow();
 			this.rowMoneda = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
 			this.rowMONTO = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
-			this.dsGeneral1 = new RallaTor.Model.PDV.DsGeneral();
+			this.dsGeneral1 = new RallaTor.Model.General.CgRefCodes();
 			((System.ComponentModel.ISupportInitialize)(this.Vgc)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.calcCash)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.lueMoneda)).BeginInit();

@@ -7,7 +7,6 @@ using RallaTor.Model;
 using RallaTor.Utils;
 using RallaTor.GUI;
 using RallaTor.Tienda.MainForms.Forms;
-using RallaTor.Tienda.Classes;
 
 namespace RallaTor.Tienda.MainForms.Controls
 {

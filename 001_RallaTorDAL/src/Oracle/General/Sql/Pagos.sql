@@ -1,0 +1,2 @@
+-- name: MonedaBase
+SELECT moneda::varchar FROM wms_monedas WHERE base = 'S';
