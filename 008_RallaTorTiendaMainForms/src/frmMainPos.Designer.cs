@@ -49,7 +49,7 @@ namespace RallaTor.Tienda.MainForms
             this.pnlBotones.Height = 50;
             this.btnPagos.Size = new System.Drawing.Size(150, 40);
             this.btnPagos.Text = "Pagos";
-            this.btnPagos.Enabled = false;
+            this.btnPagos.Enabled = true;
             this.btnPagos.Click += new System.EventHandler(this.btnPagos_Click);
             this.btnAnular.Size = new System.Drawing.Size(150, 40);
             this.btnAnular.Text = "Anular documentos";
