@@ -1,6 +1,6 @@
 -- Pagos: monedas con su factor (unidades de la moneda base por unidad), bancos (CG_REF_CODES,
--- dominio BANCOS), medios de autorizacion, tipos de pago, factor de puntos; un pedido con
--- impuesto y descuento por pronto pago.
+-- dominio BANCOS), medios de autorizacion, tipos de pago, factor de puntos, descuento por
+-- pronto pago; un pedido con impuesto.
 CREATE TABLE wms_monedas (
   moneda numeric PRIMARY KEY,
   descripcion varchar(50) NOT NULL,
@@ -34,12 +34,9 @@ INSERT INTO cg_ref_codes (rv_domain, rv_low_value, rv_meaning) VALUES
 INSERT INTO medios_autorizacion VALUES ('T', 'Telefono'), ('W', 'Sitio web del banco'), ('C', 'Comprobante');
 INSERT INTO tipos_pago (tipo, descripcion) VALUES (3, 'Efectivo'), (25, 'Transferencia bancaria'), (4, 'Transferencia'),
   (10, 'Deposito'), (32, 'Credix'), (12, 'Exencion de impuesto'), (16, 'Puntos'), (8, 'Pronto pago');
--- Puntos por unidad de moneda (C_Factor).
-INSERT INTO cg_parameters VALUES ('C_FACTOR', 'Puntos por unidad de moneda', '10');
--- El impuesto del documento (exencion) y su descuento por pronto pago.
-ALTER TABLE wms_documentos ADD COLUMN IF NOT EXISTS impuesto numeric,
-  ADD COLUMN IF NOT EXISTS descuento_pronto_pago numeric;
-INSERT INTO wms_documentos (documento, tipo_documento, no_documento, serie, jornada, caja, socio, usuario1, total, saldo,
-  impuesto, descuento_pronto_pago)
-VALUES (1002, 'P', '1002', 'A', 1, 1, 1, 'CAJERO', 11300, 11300, 1300, 226);
+-- Puntos por unidad de moneda (C_Factor) y porcentaje del descuento por pronto pago (DPP).
+INSERT INTO cg_parameters VALUES ('C_FACTOR', 'Puntos por unidad de moneda', '10'),
+  ('DPP', 'Descuento por pronto pago (porcentaje del total)', '2');
+INSERT INTO wms_documentos (documento, tipo_documento, no_documento, serie, jornada, caja, socio, usuario1, total, saldo)
+VALUES (1002, 'P', '1002', 'A', 1, 1, 1, 'CAJERO', 11300, 11300);
 INSERT INTO wms_skus_x_documento VALUES (1002, 1, 12, 'Cafetera', 1, 10000, 0, 1300);

@@ -70,6 +70,7 @@ namespace RallaTor.Tests
         {
             VGridControl vgc = (VGridControl)ctl.GetType().GetField("Vgc").GetValue(ctl);
             vgc.FocusedRow = Fila(ctl, fila);
+            vgc.ShowEditor();
             Control editor = vgc.ActiveEditor;
             if (editor is LookUpEdit) ((LookUpEdit)editor).EditValue = valor;
             else ((TextEdit)editor).EditValue = valor;
@@ -83,15 +84,14 @@ namespace RallaTor.Tests
 
         private DsPDV.WMS_PAGO_DOCUMENTOSRow[] Lineas()
         {
-            return frm.DsRecibo.WMS_PAGO_DOCUMENTOS.ToArray();
+            return frm.DsRecibo.WMS_PAGO_DOCUMENTOS.Rows.Cast<DsPDV.WMS_PAGO_DOCUMENTOSRow>().ToArray();
         }
 
         [Fact]
         public void CashInDollarsAndDepositAreSavedOnAccept()
         {
             ctlCash cash = Abrir<ctlCash>(1001, 3);
-            Control moneda = Escribir(cash, "rowMoneda", "2");
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(moneda, new object[] { EventArgs.Empty });
+            Escribir(cash, "rowMoneda", "2");
             Enter(Escribir(cash, "rowMONTO", 20m));
             Todos(frm).OfType<Button>().Single(b => Equals(b.Tag, 10m)).PerformClick();
             ctlDeposito deposito = Todos(frm).OfType<ctlDeposito>().Single();
@@ -165,17 +165,23 @@ namespace RallaTor.Tests
             DsPDV pedido = new DsPDV();
             DsPDV.WMS_DOCUMENTOSRow documento = pedido.WMS_DOCUMENTOS.NewWMS_DOCUMENTOSRow();
             documento.DOCUMENTO = 1001;
+            documento.TIPO_DOCUMENTO = "P";
             pedido.WMS_DOCUMENTOS.AddWMS_DOCUMENTOSRow(documento);
             Program.FrmMainPos.DsPedido = pedido;
             ctlCredix credix = Abrir<ctlCredix>(1001, 32);
             Escribir(credix, "rowMONTO", 5000m);
+            // The cashier types the account and asks for the authorisation, then closes the
+            // dialog if it stays open (posted, so the message boxes it shows are answered).
             int vez = 0;
+            bool ocupado = false;
             Dialogs.OnForm = f =>
             {
+                if (ocupado) return;
+                ocupado = true;
                 FrmCredix dialogo = (FrmCredix)f;
                 dialogo.txtCuenta.Text = cuenta;
-                if (vez++ == 0) dialogo.btnAutorizar.PerformClick();
-                else dialogo.btnCancelar.PerformClick();
+                Button boton = vez++ == 0 ? dialogo.btnAutorizar : dialogo.btnCancelar;
+                f.BeginInvoke((Action)(() => { boton.PerformClick(); ocupado = false; }));
             };
             frm.btnAplicar.PerformClick();
             return credix;
@@ -246,6 +252,7 @@ namespace RallaTor.Tests
             frm.btnAplicar.PerformClick();
             Escribir(puntos, "rowMONTO", 600m);
             frm.btnAplicar.PerformClick();
+            Escribir(puntos, "rowMONTO", 600m);
             frm.btnAplicar.PerformClick();
             DsPDV.WMS_PAGO_DOCUMENTOSRow linea = Lineas().Single();
             Assert.Equal(new object[] { 16m, 600m, tarjeta }, new object[] { linea.TIPO_PAGO, linea.VALOR, linea.TARJETA });

@@ -127,7 +127,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             // Shows the amount due in the chosen currency, the reverse of the conversion in
             // AgregarPago. Example: 150 due at Rate 1.5 shows 100.
             rowMONTO.Properties.Value = (OriginalValue != null ? OriginalValue / Rate : null);
-            rowMoneda.Properties.Value = Currency;
+            rowMoneda.Properties.Value = Currency.ToString();
             Vgc.FocusedRow = this.rowMONTO;            
             Vgc.ShowEditor();
         }

@@ -401,7 +401,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             // The owed amount is shown in the selected currency. For example, OriginalValue 5000
             // with Rate 500 shows 10. A null OriginalValue leaves the amount empty.
             rowMONTO.Properties.Value = OriginalValue / Rate;
-            rowMoneda.Properties.Value = Currency;
+            rowMoneda.Properties.Value = Currency.ToString();
             this.Vgc.FocusedRow = rowMONTO;
             this.Vgc.ShowEditor();
         }

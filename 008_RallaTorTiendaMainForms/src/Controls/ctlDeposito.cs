@@ -117,7 +117,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             rowMONTO.Properties.Value = OriginalValue / Rate;
             Vgc.FocusedRow = rowMONTO;
             Vgc.ShowEditor();
-            rowMoneda.Properties.Value = Currency;
+            rowMoneda.Properties.Value = Currency.ToString();
         }
 
         private void txtAutorizacion_KeyDown(object sender, KeyEventArgs e)

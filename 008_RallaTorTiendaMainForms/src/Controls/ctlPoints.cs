@@ -163,7 +163,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             // at a rate of 4 it shows 25, and a null OriginalValue leaves the amount null.
             this.rowMONTO.Properties.Value = (this.OriginalValue / this.Rate);
 
-            this.rowMoneda.Properties.Value = this.Currency;
+            this.rowMoneda.Properties.Value = this.Currency.ToString();
 
             this.Vgc.FocusedRow = this.rowMONTO;
             this.Vgc.ShowEditor();

@@ -76,7 +76,7 @@ namespace RallaTor.Tienda.MainForms.Controls
 
             // The currency row is set again after the editor opens on the amount, so the selected
             // currency stays shown.
-            rowMoneda.Properties.Value = this.Currency;
+            rowMoneda.Properties.Value = this.Currency.ToString();
         }
 
         private void txtAutorizacion_KeyDown(object sender, KeyEventArgs e)

@@ -29,6 +29,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         private decimal saldoPuntos;
         private readonly Dictionary<decimal, Control> controles = new Dictionary<decimal, Control>();
         private Control actual;
+        private int lineas;
 
         public frmPayments(decimal documento)
         {
@@ -172,12 +173,11 @@ namespace RallaTor.Tienda.MainForms.Forms
 
         /// <summary>
         /// Da al control el saldo pendiente y el monto a mostrar: el pendiente en su moneda, o,
-        /// en la exencion y el pronto pago, el impuesto y el descuento del documento.
+        /// en la exencion el impuesto del documento y en el pronto pago el porcentaje DPP del total.
         /// </summary>
         private void Preparar()
         {
             decimal? pendiente = Pendiente();
-            DataRow documento = DsRecibo.WMS_DOCUMENTOS[0];
             if (actual is ctlCash) { ((ctlCash)actual).OriginalValue = pendiente; ((ctlCash)actual).RecalcularMonto(); }
             else if (actual is ctlBankTransfer) { ((ctlBankTransfer)actual).OriginalValue = pendiente; ((ctlBankTransfer)actual).RecalcularMonto(); }
             else if (actual is ctlTransfer) { ((ctlTransfer)actual).OriginalValue = pendiente; ((ctlTransfer)actual).RecalcularMonto(); }
@@ -192,12 +192,15 @@ namespace RallaTor.Tienda.MainForms.Forms
             else if (actual is ctlExencionImpuesto)
             {
                 ((ctlExencionImpuesto)actual).OriginalValue = pendiente;
-                ((ctlExencionImpuesto)actual).rowMONTO.Properties.Value = Helpers.Nvl(documento["IMPUESTO"], 0m);
+                QueryParams qp = new QueryParams();
+                qp.AddReplaceParam("DOCUMENTO", DsRecibo.WMS_DOCUMENTOS[0].DOCUMENTO);
+                ((ctlExencionImpuesto)actual).rowMONTO.Properties.Value = Convert.ToDecimal(CApp.bll.GetSingleValue("ImpuestoDocumento", qp, "PDV"));
             }
             else if (actual is ctlProntoPago)
             {
                 ((ctlProntoPago)actual).OriginalValue = pendiente;
-                ((ctlProntoPago)actual).rowMONTO.Properties.Value = Helpers.Nvl(documento["DESCUENTO_PRONTO_PAGO"], 0m);
+                ((ctlProntoPago)actual).rowMONTO.Properties.Value =
+                    Math.Round(DsRecibo.WMS_DOCUMENTOS[0].TOTAL * Convert.ToDecimal(Helpers.Nvl(CApp.GetParam("DPP"), 0)) / 100, 2);
             }
         }
 
@@ -215,10 +218,12 @@ namespace RallaTor.Tienda.MainForms.Forms
             else if (actual is ctlProntoPago) ((ctlProntoPago)actual).OriginalValue = pendiente;
         }
 
+        /// <summary>Tras cada intento de pago; si agrego una linea, el control muestra el nuevo pendiente.</summary>
         private void Pagado(object sender, EventArgs e)
         {
             Totales();
-            Preparar();
+            if (DsRecibo.WMS_PAGO_DOCUMENTOS.Count != lineas) Preparar();
+            lineas = DsRecibo.WMS_PAGO_DOCUMENTOS.Count;
         }
 
         /// <summary>Credix y Puntos no agregan el pago por si mismos: lo hace este boton.</summary>

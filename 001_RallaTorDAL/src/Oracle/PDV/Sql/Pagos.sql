@@ -16,6 +16,9 @@ SELECT value FROM cg_parameters WHERE parameter = 'C_FACTOR';
 -- name: AbonadoDocumento
 SELECT COALESCE(SUM(valor), 0) FROM wms_pago_documentos WHERE documento = :DOCUMENTO;
 
+-- name: ImpuestoDocumento
+SELECT COALESCE(SUM(cantidad * impuesto), 0) FROM wms_skus_x_documento WHERE documento = :DOCUMENTO;
+
 -- name: InsertarPagoDocumento
 INSERT INTO wms_pago_documentos (documento, linea, tipo_pago, valor, emisor, pagado, tasa_cambio, moneda,
   valor_moneda, fecha, cheque, cuenta_bancaria, deposito, banco, autorizacion, medio_autorizacion, tarjeta,
