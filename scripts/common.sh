@@ -68,7 +68,11 @@ start_stubs() {
   start_stub Credix 8701 6000111122223333:188:500000 6000222233334444:840:2000 6000999900001111:188:1000
   # Cancel invoices
   # Service payments: top-ups
+  start_stub Recargas 8703
+  start_stub PagoNet 8704
   # Service payments: bills
+  start_stub Convenios 8705
   # Loyalty
+  start_stub MisPuntos 8702
   sleep 1
 }

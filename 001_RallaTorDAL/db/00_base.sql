@@ -19,6 +19,17 @@ CREATE TABLE cg_parameters (
   name varchar(100),
   value varchar(200)
 );
+-- Dominios de codigos (CG_REF_CODES): cada pantalla agrega sus filas.
+CREATE TABLE cg_ref_codes (
+  rv_domain varchar(100) NOT NULL,
+  rv_low_value varchar(240),
+  rv_high_value varchar(240),
+  rv_abbreviation varchar(240),
+  rv_meaning varchar(240),
+  rv_mpnc01 numeric, rv_mpnc02 numeric, rv_mpnc03 numeric,
+  rv_mpcc00 varchar(240), rv_mpcc01 varchar(240), rv_mpcc02 varchar(240), rv_mpcc03 varchar(240),
+  rv_sequence numeric
+);
 CREATE TABLE traducciones (
   idioma varchar(20),
   palabra varchar(400),
@@ -121,6 +132,8 @@ INSERT INTO cg_parameters VALUES
   ('PIXV', 'Impresion por reportes', 'SI'),
   ('TTXT', 'Nombre del archivo de impresion', 'D'),
   ('HCV', 'Voucher en archivo propio', '1');
+INSERT INTO cg_ref_codes (rv_domain, rv_low_value, rv_meaning, rv_mpcc00, rv_mpcc02, rv_mpcc03, rv_mpnc02) VALUES
+  ('DOCUMENTOS TIENDA', 'CF', 'Factura de contado', 'Factura', '1', 'FAC', 1);
 INSERT INTO wms_jornadas VALUES (1, 1, 'A', now());
 INSERT INTO wms_socios VALUES (1, 'C001', '1-0234-0567', 'Carlos Rojas', '2222-3333', 'carlos@example.com');
 INSERT INTO wms_documentos (documento, tipo_documento, no_documento, serie, jornada, caja, socio, usuario1, total, saldo)

@@ -3,21 +3,16 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using RallaTor.GUI.FormBases;
-using RallaTor.GUI.Controls;
 using RallaTor.GUI;
 using RallaTor.Utils;
-using RallaTor.Tienda.POS_Reports;
 using RallaTor.Model.General;
-using RallaTor.Model.WMS;
 using DevExpress.XtraVerticalGrid.Rows;
 using System.Diagnostics;
 using RallaTor.Tienda.MainForms;
 using RallaTor.Tienda.MainForms.Forms;
-using RallaTor.Model.Inventory;
 using RallaTor.Reports.BaseReports;
 using System.Data.OracleClient;
 using System.Threading;
-using RallaTor.Tienda.MainForms.Forms.CADINT;
 using Impresion;
 using Microsoft.Win32;
 
@@ -25,7 +20,7 @@ namespace RallaTor.Tienda.MainForms
 {
     public partial class frmCancelInvoice : RallaTor.GUI.FormBases.frmBase
     {
-        private static void imprimirDocumentoPreimpresaDOS(long documento, string Impresora, string codigoReporte, string formato, string batName, string prefijo)
+        internal static void imprimirDocumentoPreimpresaDOS(long documento, string Impresora, string codigoReporte, string formato, string batName, string prefijo)
         {
             string reportes = Helpers.ObjToStr(CApp.GetParam("PIXV"));
             // PIXV "NO" prints through the report engine. Any other value, including an empty one,
@@ -125,7 +120,7 @@ namespace RallaTor.Tienda.MainForms
             }
         }
 
-        static private void imprimirDocumentoDOS(Int64 documento, String Impresora, long formato, String prefijo, String BatName)
+        static internal void imprimirDocumentoDOS(Int64 documento, String Impresora, long formato, String prefijo, String BatName)
         {
             // An empty batch name falls back to imprimir.bat in the application's startup folder.
             if (BatName == "") BatName = "imprimir.bat";

@@ -53,15 +53,15 @@ namespace RallaTor.Tienda.MainForms
             this.btnPagos.Click += new System.EventHandler(this.btnPagos_Click);
             this.btnAnular.Size = new System.Drawing.Size(150, 40);
             this.btnAnular.Text = "Anular documentos";
-            this.btnAnular.Enabled = false;
+            this.btnAnular.Enabled = true;
             this.btnAnular.Click += new System.EventHandler(this.btnAnular_Click);
             this.btnPagoServicios.Size = new System.Drawing.Size(150, 40);
             this.btnPagoServicios.Text = "Pago de servicios";
-            this.btnPagoServicios.Enabled = false;
+            this.btnPagoServicios.Enabled = true;
             this.btnPagoServicios.Click += new System.EventHandler(this.btnPagoServicios_Click);
             this.btnAfiliacion.Size = new System.Drawing.Size(150, 40);
             this.btnAfiliacion.Text = "Afiliacion Mis Puntos";
-            this.btnAfiliacion.Enabled = false;
+            this.btnAfiliacion.Enabled = true;
             this.btnAfiliacion.Click += new System.EventHandler(this.btnAfiliacion_Click);
             // frmMainPos
             this.AcceptButton = this.btnCargar;
