@@ -8,16 +8,6 @@ CREATE TABLE wms_monedas (
   base varchar(1) DEFAULT 'N'
 );
 CREATE VIEW tda_v_monedas AS SELECT moneda::varchar AS moneda, descripcion, factor FROM wms_monedas;
-CREATE TABLE IF NOT EXISTS cg_ref_codes (
-  rv_domain varchar(100),
-  rv_low_value varchar(240),
-  rv_high_value varchar(240),
-  rv_abbreviation varchar(240),
-  rv_meaning varchar(240),
-  rv_mpnc01 numeric, rv_mpnc02 numeric, rv_mpnc03 numeric,
-  rv_mpcc00 varchar(240), rv_mpcc01 varchar(240), rv_mpcc02 varchar(240), rv_mpcc03 varchar(240),
-  PRIMARY KEY (rv_domain, rv_low_value)
-);
 CREATE TABLE medios_autorizacion (
   medio varchar(5) PRIMARY KEY,
   descripcion varchar(50)

@@ -192,7 +192,8 @@ namespace RallaTor.Tests
         {
             Credix("6000111122223333");
             DsPDV.WMS_PAGO_DOCUMENTOSRow linea = Lineas().Single();
-            Assert.Equal(new object[] { 32m, 4m, 5000m }, new object[] { linea.TIPO_PAGO, linea.EMISOR, linea.VALOR });
+            Assert.Equal(new object[] { 32m, 4m, 5000m, FrmCredix.ultimaTransaccion, "CREDIX" },
+                new object[] { linea.TIPO_PAGO, linea.EMISOR, linea.VALOR, linea.AUTORIZACION, linea.MEDIO_AUTORIZACION });
             Assert.False(frm.btnCancelar.Enabled);
             Assert.StartsWith("Credix: Cargo autorizado", Dialogs.Messages.Single());
         }

@@ -221,6 +221,13 @@ namespace RallaTor.Tienda.MainForms.Forms
         /// <summary>Tras cada intento de pago; si agrego una linea, el control muestra el nuevo pendiente.</summary>
         private void Pagado(object sender, EventArgs e)
         {
+            if (DsRecibo.WMS_PAGO_DOCUMENTOS.Count != lineas && actual is ctlCredix)
+            {
+                // La linea de Credix guarda la transaccion, con la que se anula.
+                DsPDV.WMS_PAGO_DOCUMENTOSRow credix = DsRecibo.WMS_PAGO_DOCUMENTOS[DsRecibo.WMS_PAGO_DOCUMENTOS.Count - 1];
+                credix.AUTORIZACION = Credix.FrmCredix.ultimaTransaccion;
+                credix.MEDIO_AUTORIZACION = "CREDIX";
+            }
             Totales();
             if (DsRecibo.WMS_PAGO_DOCUMENTOS.Count != lineas) Preparar();
             lineas = DsRecibo.WMS_PAGO_DOCUMENTOS.Count;

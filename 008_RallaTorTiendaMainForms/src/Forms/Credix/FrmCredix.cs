@@ -17,6 +17,8 @@ namespace RallaTor.Tienda.MainForms.Forms.Credix
         public bool exito;
         /// <summary>Numero de la transaccion y autorizacion del cargo aprobado.</summary>
         public string transaccion, autorizacion;
+        /// <summary>Transaccion del ultimo cargo aprobado (la anulacion la pide con este numero).</summary>
+        public static string ultimaTransaccion;
         private readonly string montoReal, codMoneda, documento;
         private readonly decimal cuotaOriginal;
 
@@ -58,7 +60,7 @@ namespace RallaTor.Tienda.MainForms.Forms.Credix
                 return;
             }
             exito = true;
-            transaccion = partes[1];
+            transaccion = ultimaTransaccion = partes[1];
             autorizacion = partes[2];
             CApp.ShowMessage(CApp.TraducirPalabra("Cargo autorizado: ") + autorizacion, Text, false);
             DialogResult = DialogResult.OK;

@@ -4,9 +4,6 @@ SELECT moneda, descripcion, factor FROM tda_v_monedas ORDER BY moneda::numeric;
 -- name: MEDIO_AUTORIZACION
 SELECT medio, descripcion FROM medios_autorizacion ORDER BY descripcion;
 
--- name: CG_REF_CODES
-SELECT rv_domain, rv_low_value, rv_meaning FROM cg_ref_codes WHERE rv_domain = :RV_DOMAIN ORDER BY rv_meaning;
-
 -- name: SiguienteLineaPago
 SELECT COALESCE(MAX(linea), 0) + 1 FROM wms_pago_documentos WHERE documento = :DOCUMENTO;
 
