@@ -119,23 +119,12 @@ namespace RallaTor.Tienda.MainForms
         }
 
         /// <summary>POST of a form to a stand-in service; the reply text.</summary>
-        private static string Enviar(string url, string cuerpo)
-        {
-            WebRequest req = WebRequest.Create(url);
-            req.Method = "POST";
-            req.ContentType = "application/x-www-form-urlencoded";
-            byte[] datos = Encoding.UTF8.GetBytes(cuerpo);
-            using (Stream s = req.GetRequestStream()) s.Write(datos, 0, datos.Length);
-            using (StreamReader r = new StreamReader(req.GetResponse().GetResponseStream()))
-                return r.ReadToEnd().Trim();
-        }
-
         /// <summary>Voids the Credix financing numObjeto with the Credix service; true when it was voided.</summary>
         internal static bool Anular_TransCrdx(string numObjeto)
         {
             try
             {
-                string r = Enviar(ConfigurationManager.AppSettings["UrlCredix"] + "anular", "transaccion=" + numObjeto);
+                string r = Forms.MisPuntos.frmAfiliacion.RequestPOST(ConfigurationManager.AppSettings["UrlCredix"] + "anular", "transaccion=" + numObjeto);
                 return r.StartsWith("00");
             }
             catch (WebException)
@@ -147,7 +136,7 @@ namespace RallaTor.Tienda.MainForms
         private static string MisPuntos(string servicio, string campos)
         {
             string url = ConfigurationManager.AppSettings["UrlMisPuntos"];
-            string r = Enviar(url + servicio, "url_respuesta=" + url + "prueba_respuesta.php&tipo_respuesta=1&cod_empresa=" + ConfigurationManager.AppSettings["CodEmpresaMisPuntos"]
+            string r = Forms.MisPuntos.frmAfiliacion.RequestPOST(url + servicio, "url_respuesta=" + url + "prueba_respuesta.php&tipo_respuesta=1&cod_empresa=" + ConfigurationManager.AppSettings["CodEmpresaMisPuntos"]
                 + "&cod_sucursal=" + ConfigurationManager.AppSettings["CodSucursalMisPuntos"] + "&" + campos);
             if (!r.StartsWith("10"))
                 CApp.ShowMessage(r, "Mis Puntos", true);

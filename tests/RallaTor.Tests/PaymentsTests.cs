@@ -245,7 +245,7 @@ namespace RallaTor.Tests
             string tarjeta = "6" + DateTime.Now.Ticks.ToString().PadLeft(19, '0').Substring(0, 19);
             MisPuntos("afiliacion.php", "numero_tarjeta=" + tarjeta + "&nombre=Eva&cedula=1-1111-1111");
             MisPuntos("acumular_puntos.php", "numero_tarjeta=" + tarjeta + "&documento=P" + tarjeta + "&monto=1000000");
-            ctlPoints puntos = Abrir<ctlPoints>(1001, 16);
+            ctlPoints puntos = Abrir<ctlPoints>(1002, 16);
             frm.txtTarjeta.Text = tarjeta;
             frm.btnSaldo.PerformClick();
             Assert.Equal(10000m, puntos.rowSaldo.Properties.Value);
@@ -259,6 +259,9 @@ namespace RallaTor.Tests
             Assert.Equal(new object[] { 16m, 600m, tarjeta }, new object[] { linea.TIPO_PAGO, linea.VALOR, linea.TARJETA });
             Assert.Equal(new[] { "Puntos: El monto a abonar Supera el Saldo de Puntos Disponibles",
                 "Atención: No puede agregar el pago ya que tienes otro pago con puntos" }, Dialogs.Messages);
+            frm.btnAceptar.PerformClick();
+            Assert.StartsWith("10000 6000 4000 10", MisPuntos("consultar_puntos.php", "numero_tarjeta=" + tarjeta));
+            Assert.Equal("MISPUNTOS", linea.MEDIO_AUTORIZACION);
         }
     }
 }

@@ -254,21 +254,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         private void btnSaldo_Click(object sender, EventArgs e)
         {
             saldoPuntos = 0;
-            string respuesta;
-            try
-            {
-                using (WebClient cliente = new WebClient())
-                {
-                    cliente.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                    respuesta = cliente.UploadString(ConfigurationManager.AppSettings["UrlMisPuntos"] + "consultar_puntos.php",
-                        "cod_empresa=" + ConfigurationManager.AppSettings["CodEmpresaMisPuntos"] + "&cod_sucursal=" +
-                        ConfigurationManager.AppSettings["CodSucursalMisPuntos"] + "&numero_tarjeta=" + txtTarjeta.Text);
-                }
-            }
-            catch (WebException ex)
-            {
-                respuesta = ex.Message;
-            }
+            string respuesta = ServicioPuntos("consultar_puntos.php", "numero_tarjeta=" + txtTarjeta.Text);
             // Respuesta: "<acumulados> <redimidos> <disponibles> 10 OK", o "<codigo> <texto>".
             string[] partes = respuesta.Split(' ');
             if (partes.Length > 3 && partes[3] == "10")
@@ -278,9 +264,41 @@ namespace RallaTor.Tienda.MainForms.Forms
             if (actual is ctlPoints) ((ctlPoints)actual).rowSaldo.Properties.Value = saldoPuntos;
         }
 
-        /// <summary>Guarda las lineas de pago nuevas del recibo.</summary>
+        /// <summary>Servicio Mis Puntos: envia los campos a la operacion y devuelve la respuesta.</summary>
+        private static string ServicioPuntos(string operacion, string campos)
+        {
+            try
+            {
+                return MisPuntos.frmAfiliacion.RequestPOST(ConfigurationManager.AppSettings["UrlMisPuntos"] + operacion,
+                    "cod_empresa=" + ConfigurationManager.AppSettings["CodEmpresaMisPuntos"] + "&cod_sucursal=" +
+                    ConfigurationManager.AppSettings["CodSucursalMisPuntos"] + "&" + campos);
+            }
+            catch (WebException ex)
+            {
+                return ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// Guarda las lineas de pago nuevas del recibo. Los puntos de un pago con puntos se
+        /// redimen antes en el servicio; el pago queda con su numero (AUTORIZACION, MISPUNTOS).
+        /// </summary>
         private void btnAceptar_Click(object sender, EventArgs e)
         {
+            foreach (DsPDV.WMS_PAGO_DOCUMENTOSRow pago in DsRecibo.WMS_PAGO_DOCUMENTOS)
+            {
+                if (pago.RowState != DataRowState.Added || pago.TIPO_PAGO != 16 || !pago.IsMEDIO_AUTORIZACIONNull()) continue;
+                decimal puntos = pago.VALOR_MONEDA * decimal.Parse(CApp.bll.GetSingleValue("C_Factor", "PDV").ToString());
+                string[] partes = ServicioPuntos("redimir_puntos.php", "numero_tarjeta=" + pago.TARJETA + "&puntos=" +
+                    puntos.ToString("0", CultureInfo.InvariantCulture) + "&documento=" + pago.DOCUMENTO).Split(' ');
+                if (partes[0] != "10")
+                {
+                    CApp.ShowMessage(string.Join(" ", partes), CApp.TraducirPalabra("Mis Puntos"), true);
+                    return;
+                }
+                pago.AUTORIZACION = partes[1];
+                pago.MEDIO_AUTORIZACION = "MISPUNTOS";
+            }
             foreach (DsPDV.WMS_PAGO_DOCUMENTOSRow pago in DsRecibo.WMS_PAGO_DOCUMENTOS)
             {
                 if (pago.RowState != DataRowState.Added) continue;

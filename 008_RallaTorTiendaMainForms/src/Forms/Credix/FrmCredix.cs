@@ -40,13 +40,9 @@ namespace RallaTor.Tienda.MainForms.Forms.Credix
             string respuesta;
             try
             {
-                using (WebClient cliente = new WebClient())
-                {
-                    cliente.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                    respuesta = cliente.UploadString(ConfigurationManager.AppSettings["UrlCredix"] + "cargo",
-                        "cuenta=" + Uri.EscapeDataString(txtCuenta.Text.Trim()) + "&monto=" + montoReal + "&moneda=" + codMoneda +
-                        "&cuota=" + cuotaOriginal.ToString(CultureInfo.InvariantCulture) + "&documento=" + documento);
-                }
+                respuesta = MisPuntos.frmAfiliacion.RequestPOST(ConfigurationManager.AppSettings["UrlCredix"] + "cargo",
+                    "cuenta=" + Uri.EscapeDataString(txtCuenta.Text.Trim()) + "&monto=" + montoReal + "&moneda=" + codMoneda +
+                    "&cuota=" + cuotaOriginal.ToString(CultureInfo.InvariantCulture) + "&documento=" + documento);
             }
             catch (WebException ex)
             {

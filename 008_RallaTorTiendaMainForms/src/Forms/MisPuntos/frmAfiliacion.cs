@@ -603,7 +603,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
         /// Sends a form-encoded POST and returns the whole response body as text. Network and HTTP
         /// errors from WebRequest are not caught here and reach the caller.
         /// </summary>
-        private string RequestPOST(string URL, string PostData)
+        internal static string RequestPOST(string URL, string PostData)
         {
             
             var request = WebRequest.Create(URL);

@@ -68,7 +68,9 @@ UPDATE wms_log_tarjetas SET tarjeta = :TARJETA, autorizacion = :AUTORIZACION, re
 WHERE id_tr_tarj = :ID_TR_TARJ;
 
 -- name: WMS_F_PEFACREDIX
-SELECT COALESCE(MAX(autorizacion), '') FROM wms_pago_documentos WHERE documento = :pFactura AND medio_autorizacion = 'CREDIX';
+-- The payments screen records the lines on the invoice's order (its documento_padre).
+SELECT COALESCE(MAX(autorizacion), '') FROM wms_pago_documentos
+WHERE documento IN (:pFactura, (SELECT documento_padre FROM wms_documentos WHERE documento = :pFactura)) AND medio_autorizacion = 'CREDIX';
 
 -- name: AnularFacturaconDevo
 SELECT tda_anular_factura_devo(CAST(:DOCUMENTO AS numeric), CAST(:USUARIO AS varchar));
@@ -78,7 +80,8 @@ SELECT MAX(documento) FROM wms_documentos WHERE documento_padre = :DOCUMENTO AND
 
 -- name: PtsyIDFac
 SELECT MAX(CASE WHEN valor > 0 THEN autorizacion END) AS id_pago, MAX(tarjeta) AS tarjeta
-FROM wms_pago_documentos WHERE documento = :pDocumento AND medio_autorizacion = 'MISPUNTOS' HAVING COUNT(*) > 0;
+FROM wms_pago_documentos WHERE medio_autorizacion = 'MISPUNTOS'
+  AND documento IN (:pDocumento, (SELECT documento_padre FROM wms_documentos WHERE documento = :pDocumento)) HAVING COUNT(*) > 0;
 
 -- name: WMS_F_EXISTEDEVOLF
 SELECT CASE WHEN EXISTS (SELECT 1 FROM wms_documentos WHERE documento_padre = :DOCUMENTO AND tipo_documento = 'DV' AND estado <> 'N') THEN '1' ELSE '0' END;
