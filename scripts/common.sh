@@ -73,6 +73,6 @@ start_stubs() {
   # Service payments: bills
   start_stub Convenios 8705
   # Loyalty
-  start_stub MisPuntos 8702
+  start_stub MisPuntos 8702 100 60000000000000000001:1-0234-0567:Carlos:2001:25000
   sleep 1
 }

@@ -134,6 +134,9 @@ INSERT INTO wms_pago_documentos (documento, linea, tipo_pago, valor, emisor, aut
   (2002, 1, 2, 20000, 2, '123456', '411111******1111'),
   (2003, 1, 2, 5000, 3, '654321', '522222******2222'),
   (2004, 1, 1, 5000, NULL, NULL, NULL);
+-- The cash invoice earned loyalty points on the customer's card (the points service has them).
+INSERT INTO wms_pago_documentos (documento, linea, tipo_pago, valor, medio_autorizacion, tarjeta) VALUES
+  (2001, 2, 16, 0, 'MISPUNTOS', '60000000000000000001');
 -- Ventas con tarjeta: la de la factura BAC (terminal T0001), la de la factura BCR (terminal BCR01) y
 -- una BAC sin factura (del pedido 1001).
 INSERT INTO wms_log_tarjetas (id_tr_tarj, documento, caja, tipo, usuario, monto, estado, emisor, jornada, tarjeta, autorizacion, referencia, terminal) VALUES

@@ -53,6 +53,14 @@ static class MisPuntos
     {
         string puerto = args.Length > 0 ? args[0] : "8702";
         if (args.Length > 1) montoPorPunto = long.Parse(args[1]);
+        // Further arguments enrol cardholders with the points a document earned: tarjeta:cedula:nombre:documento:monto.
+        for (int i = 2; i < args.Length; i++)
+        {
+            string[] s = args[i].Split(':');
+            Dictionary<string, string> f = new Dictionary<string, string> { { "cod_empresa", "1" }, { "cod_sucursal", "1" }, { "numero_tarjeta", s[0] },
+                { "cedula", s[1] }, { "nombre", s[2] }, { "documento", s[3] }, { "monto", s[4] } };
+            Console.WriteLine(Atender("afiliacion.php", f) + "; " + Atender("acumular_puntos.php", f));
+        }
         HttpListener http = new HttpListener();
         http.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
         http.Start();

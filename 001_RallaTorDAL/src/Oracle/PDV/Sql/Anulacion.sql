@@ -79,7 +79,8 @@ SELECT tda_anular_factura_devo(CAST(:DOCUMENTO AS numeric), CAST(:USUARIO AS var
 SELECT MAX(documento) FROM wms_documentos WHERE documento_padre = :DOCUMENTO AND tipo_documento = 'NC';
 
 -- name: PtsyIDFac
-SELECT MAX(CASE WHEN valor > 0 THEN autorizacion END) AS id_pago, MAX(tarjeta) AS tarjeta
+-- A points payment has its id in autorizacion; a line of value 0 marks the card that earned points.
+SELECT MAX(CASE WHEN valor > 0 THEN autorizacion END) AS id_pago, MAX(CASE WHEN valor = 0 THEN tarjeta END) AS tarjeta
 FROM wms_pago_documentos WHERE medio_autorizacion = 'MISPUNTOS'
   AND documento IN (:pDocumento, (SELECT documento_padre FROM wms_documentos WHERE documento = :pDocumento)) HAVING COUNT(*) > 0;
 
