@@ -32,6 +32,28 @@ namespace RallaTor.Tests
         }
 
         [Fact]
+        public void PaymentLineReadsBackTypedAfterCloneAndMerge()
+        {
+            var ds = new DsPDV();
+            var documento = ds.WMS_DOCUMENTOS.NewWMS_DOCUMENTOSRow();
+            documento.DOCUMENTO = 7;
+            documento.TIPO_DOCUMENTO = "P";
+            ds.WMS_DOCUMENTOS.AddWMS_DOCUMENTOSRow(documento);
+            var pago = ds.WMS_PAGO_DOCUMENTOS.NewWMS_PAGO_DOCUMENTOSRow();
+            pago.DOCUMENTO = 7;
+            pago.LINEA = 1;
+            pago.TIPO_PAGO = 3;
+            pago.VALOR = 10800m;
+            pago.TASA_CAMBIO = 540m;
+            ds.WMS_PAGO_DOCUMENTOS.AddWMS_PAGO_DOCUMENTOSRow(pago);
+            var copia = (DsPDV)ds.Clone();
+            copia.Merge(ds);
+            Assert.Equal(7m, copia.WMS_DOCUMENTOS[0].DOCUMENTO);
+            Assert.Equal(540m, copia.WMS_PAGO_DOCUMENTOS[0].TASA_CAMBIO);
+            Assert.True(copia.WMS_PAGO_DOCUMENTOS[0].IsBANCONull());
+        }
+
+        [Fact]
         public void UnknownStatementOrModuleIsRefused()
         {
             Assert.Throws<System.ArgumentException>(() => bll.GetSingleValue("NoExiste", "General"));
