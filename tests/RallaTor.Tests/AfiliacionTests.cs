@@ -70,14 +70,8 @@ namespace RallaTor.Tests
         // A column of the local customer row, or of the card's last logged call (tabla "bitacora").
         private static object Local(string columna, string tarjeta, string tabla = "clientes")
         {
-            using (var cn = new Npgsql.NpgsqlConnection(ConfigurationManager.ConnectionStrings["RallaTor"].ConnectionString))
-            using (var cmd = new Npgsql.NpgsqlCommand("SELECT " + columna + " FROM wms_" + tabla + "_mispts WHERE tarjeta = @t LIMIT 1", cn))
-            {
-                cn.Open();
-                cmd.Parameters.AddWithValue("t", tarjeta);
-                object valor = cmd.ExecuteScalar();
-                return valor is DBNull ? null : valor;
-            }
+            object valor = Db.Scalar("SELECT " + columna + " FROM wms_" + tabla + "_mispts WHERE tarjeta = @p LIMIT 1", tarjeta);
+            return valor is DBNull ? null : valor;
         }
 
         /// <summary>A cardholder enrolled with the service by another till.</summary>

@@ -56,17 +56,6 @@ namespace RallaTor.Tests
             return (T)typeof(frmPagoServicios).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
         }
 
-        private static object Db(string sql, object param)
-        {
-            using (var cn = new NpgsqlConnection(CApp.bll.ConnectionString))
-            {
-                cn.Open();
-                var cmd = new NpgsqlCommand(sql, cn);
-                cmd.Parameters.AddWithValue("p", param);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>Company, its first agreement and key type, the key, F1.</summary>
         private GridView Consultar(string empresa, string llave)
         {
@@ -84,7 +73,7 @@ namespace RallaTor.Tests
         {
             Control<SimpleButton>("sbtnPagar").PerformClick();
             Application.DoEvents();
-            return Convert.ToString(Db("SELECT max(nnumcomprobante) FROM wms_ibnserv_req WHERE strvalorserv = @p", llave));
+            return Convert.ToString(Db.Scalar("SELECT max(nnumcomprobante) FROM wms_ibnserv_req WHERE strvalorserv = @p", llave));
         }
 
         [Fact]
@@ -105,10 +94,10 @@ namespace RallaTor.Tests
             Consultar("1", "4403");
             string comprobante = Pagar("4403");
             Assert.Equal(new[] { SinBat }, Dialogs.Messages);
-            Assert.Contains("Comprobante " + comprobante, (string)Db("SELECT a.texto FROM tda_archivos_impresion a JOIN wms_recibos_bnserv r ON a.archivo = r.documento || '.txt' WHERE r.comprobante = @p", comprobante));
-            Assert.Equal("00", Db("SELECT strcodres FROM wms_ibnserv_res WHERE nnumcomprobante = @p::numeric", comprobante));
-            Assert.Equal(4L, Db("SELECT count(*) FROM wms_ibnserv_ra WHERE nnumcomprobante = @p::numeric", comprobante));
-            Assert.Equal(11250m, Db("SELECT d.total FROM wms_recibos_bnserv r JOIN wms_documentos d USING (documento) WHERE r.comprobante = @p AND d.tipo_documento = 'RR'", comprobante));
+            Assert.Contains("Comprobante " + comprobante, (string)Db.Scalar("SELECT a.texto FROM tda_archivos_impresion a JOIN wms_recibos_bnserv r ON a.archivo = r.documento || '.txt' WHERE r.comprobante = @p", comprobante));
+            Assert.Equal("00", Db.Scalar("SELECT strcodres FROM wms_ibnserv_res WHERE nnumcomprobante = @p::numeric", comprobante));
+            Assert.Equal(4L, Db.Scalar("SELECT count(*) FROM wms_ibnserv_ra WHERE nnumcomprobante = @p::numeric", comprobante));
+            Assert.Equal(11250m, Db.Scalar("SELECT d.total FROM wms_recibos_bnserv r JOIN wms_documentos d USING (documento) WHERE r.comprobante = @p AND d.tipo_documento = 'RR'", comprobante));
 
             Assert.Equal(0, Consultar("1", "4403").RowCount);
             Assert.Equal(new[] { SinBat, "Recibos: No tiene recibos pendientes" }, Dialogs.Messages);
@@ -121,7 +110,7 @@ namespace RallaTor.Tests
             Assert.Equal("DOL", Control<TextBox>("txtmoneda").Text);
             string comprobante = Pagar("9901");
             Assert.Equal(new[] { SinBat }, Dialogs.Messages);
-            Assert.Equal(35.50m * 540, Db("SELECT d.total FROM wms_recibos_bnserv r JOIN wms_documentos d USING (documento) WHERE r.comprobante = @p", comprobante));
+            Assert.Equal(35.50m * 540, Db.Scalar("SELECT d.total FROM wms_recibos_bnserv r JOIN wms_documentos d USING (documento) WHERE r.comprobante = @p", comprobante));
             Assert.Equal(1, Consultar("3", "9901").RowCount);
         }
 
@@ -146,8 +135,8 @@ namespace RallaTor.Tests
                     hechos.FocusedRowHandle = i;
             Control<SimpleButton>("sBtnRevP").PerformClick();
 
-            Assert.Equal("R", Db("SELECT estado FROM wms_recibos_bnserv WHERE comprobante = @p", comprobante));
-            Assert.Equal("Reversion correcta", Db("SELECT estado FROM wms_bitac_revbn WHERE comprobante = @p", comprobante));
+            Assert.Equal("R", Db.Scalar("SELECT estado FROM wms_recibos_bnserv WHERE comprobante = @p", comprobante));
+            Assert.Equal("Reversion correcta", Db.Scalar("SELECT estado FROM wms_bitac_revbn WHERE comprobante = @p", comprobante));
             Assert.Equal(0, Enumerable.Range(0, hechos.RowCount).Count(i => Convert.ToString(hechos.GetRowCellValue(i, hechos.Columns[3])) == comprobante));
             Control<SimpleButton>("btnAgua").PerformClick();
             Panel recibos = Control<Panel>("panel3");
@@ -166,14 +155,14 @@ namespace RallaTor.Tests
             Control<TextBox>("txtmonto").Text = "12600";
             Control<SimpleButton>("sbtnPagar").PerformClick();
             Assert.Equal(new[] { "ERROR: No puedes pagar este recibo ya que tienes otro pendiente", "ERROR: El monto no es permitido" }, Dialogs.Messages);
-            Assert.Null(Db("SELECT 1 FROM wms_ibnserv_req WHERE strvalorserv = @p", "4401"));
+            Assert.Null(Db.Scalar("SELECT 1 FROM wms_ibnserv_req WHERE strvalorserv = @p", "4401"));
 
             // After the company changes, electricity's rules (at least the amount, any bill) apply.
             Dialogs.Messages.Clear();
             bills = Consultar("2", "7703");
             bills.FocusedRowHandle = 1;
             Control<TextBox>("txtmonto").Text = "17000";
-            Assert.Equal("00", Db("SELECT s.strcodres FROM wms_ibnserv_res s WHERE s.nnumcomprobante = @p::numeric", Pagar("7703")));
+            Assert.Equal("00", Db.Scalar("SELECT s.strcodres FROM wms_ibnserv_res s WHERE s.nnumcomprobante = @p::numeric", Pagar("7703")));
             Assert.Equal(new[] { SinBat }, Dialogs.Messages);
         }
 

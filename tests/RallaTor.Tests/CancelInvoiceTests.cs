@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,19 +26,6 @@ namespace RallaTor.Tests
             Dialogs.Start();
         }
 
-        private static object Sql(string sql)
-        {
-            ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["RallaTor"];
-            using (DbConnection c = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection())
-            {
-                c.ConnectionString = cs.ConnectionString;
-                c.Open();
-                DbCommand cmd = c.CreateCommand();
-                cmd.CommandText = sql;
-                return cmd.ExecuteScalar();
-            }
-        }
-
         private static T Campo<T>(frmCancelInvoice f, string nombre)
         {
             return (T)typeof(frmCancelInvoice).GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
@@ -63,16 +49,16 @@ namespace RallaTor.Tests
         [Fact]
         public void CashInvoiceIsAnnulledByCreditNoteAndPrinted()
         {
-            Sql("UPDATE cg_parameters SET value = 'NO' WHERE parameter = 'PIXV'");
+            Db.Scalar("UPDATE cg_parameters SET value = 'NO' WHERE parameter = 'PIXV'");
             try
             {
                 frmCancelInvoice f = Anular("xtraTabPage1", "A", "5001");
                 Assert.True(f.IsDisposed || !f.Visible);
             }
-            finally { Sql("UPDATE cg_parameters SET value = 'SI' WHERE parameter = 'PIXV'"); }
-            Assert.Equal("N", Sql("SELECT estado FROM wms_documentos WHERE documento = 2001"));
-            Assert.Equal(0L, Sql("SELECT COUNT(*) FROM wms_cupones WHERE documento = 2001"));
-            decimal nc = (decimal)Sql("SELECT documento FROM wms_documentos WHERE documento_padre = 2001 AND tipo_documento = 'NC'");
+            finally { Db.Scalar("UPDATE cg_parameters SET value = 'SI' WHERE parameter = 'PIXV'"); }
+            Assert.Equal("N", Db.Scalar("SELECT estado FROM wms_documentos WHERE documento = 2001"));
+            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM wms_cupones WHERE documento = 2001"));
+            decimal nc = (decimal)Db.Scalar("SELECT documento FROM wms_documentos WHERE documento_padre = 2001 AND tipo_documento = 'NC'");
             Assert.Contains("NOTA DE CREDITO", File.ReadAllText(Path.Combine(Impresoras, "preimpresos", "NCPRE-" + nc + ".txt")));
             Assert.Contains("Licuadora", File.ReadAllText(Path.Combine(Impresoras, "tiquetes", "doc" + nc + "-f2.txt")));
             Assert.Empty(Dialogs.Messages);
@@ -87,13 +73,13 @@ namespace RallaTor.Tests
             string ventas = PoswareRMS.GenericRetail.Archivo;
             File.WriteAllText(ventas, "T0001|411111******1111|123456|000000000101|20000|V\n");
             Anular("xtraTabPage1", "A", "5002");
-            Assert.Equal("N", Sql("SELECT estado FROM wms_documentos WHERE documento = 2002"));
+            Assert.Equal("N", Db.Scalar("SELECT estado FROM wms_documentos WHERE documento = 2002"));
             Assert.EndsWith("|A", File.ReadAllText(ventas).Trim());
-            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM wms_log_tarjetas WHERE tipo = 'Anulación' AND emisor = 2 AND estado = 'Aprobada' AND autorizacion = '123456'"));
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM wms_log_tarjetas WHERE tipo = 'Anulación' AND emisor = 2 AND estado = 'Aprobada' AND autorizacion = '123456'"));
 
             Anular("xtraTabPage1", "A", "5002");
             Assert.Contains("Anulación de Documentos: El documento ya fue anulado", Dialogs.Messages);
-            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM wms_log_tarjetas WHERE tipo = 'Anulación' AND autorizacion = '123456'"));
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM wms_log_tarjetas WHERE tipo = 'Anulación' AND autorizacion = '123456'"));
         }
 
         [Fact]
@@ -105,9 +91,9 @@ namespace RallaTor.Tests
             };
             frmCancelInvoice f = Anular("xtraTabPage1", "A", "5003");
             Assert.Contains("Cobros y Facturación: Transacción denegada", Dialogs.Messages);
-            Assert.Equal("A", Sql("SELECT estado FROM wms_documentos WHERE documento = 2003"));
-            Assert.Equal("Denegada", Sql("SELECT estado FROM wms_log_tarjetas WHERE tipo = 'Anulación' AND emisor = 3 AND documento = 2003"));
-            Assert.Null(Sql("SELECT documento FROM wms_documentos WHERE documento_padre = 2003 AND tipo_documento = 'NC'"));
+            Assert.Equal("A", Db.Scalar("SELECT estado FROM wms_documentos WHERE documento = 2003"));
+            Assert.Equal("Denegada", Db.Scalar("SELECT estado FROM wms_log_tarjetas WHERE tipo = 'Anulación' AND emisor = 3 AND documento = 2003"));
+            Assert.Null(Db.Scalar("SELECT documento FROM wms_documentos WHERE documento_padre = 2003 AND tipo_documento = 'NC'"));
             f.Close();
         }
 
@@ -116,7 +102,7 @@ namespace RallaTor.Tests
         {
             frmCancelInvoice f = Anular("xtraTabPage3", "R", "7001");
             Assert.Equal(new[] { "Anulación de Documentos: Recibo anulado satisfactoriamente" }, Dialogs.Messages);
-            Assert.Equal("N", Sql("SELECT estado FROM wms_documentos WHERE documento = 2004"));
+            Assert.Equal("N", Db.Scalar("SELECT estado FROM wms_documentos WHERE documento = 2004"));
             f.Close();
         }
 
@@ -125,7 +111,7 @@ namespace RallaTor.Tests
         {
             frmCancelInvoice f = Anular("xtpVales", "", "302");
             Assert.Equal(new[] { "Anulación de Documentos: No puede anular un vale o certificado que ya fue canjeado" }, Dialogs.Messages);
-            Assert.Equal("C", Sql("SELECT estado FROM wms_vales WHERE vale = 302"));
+            Assert.Equal("C", Db.Scalar("SELECT estado FROM wms_vales WHERE vale = 302"));
             f.Close();
         }
 

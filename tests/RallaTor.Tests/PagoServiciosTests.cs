@@ -53,17 +53,6 @@ namespace RallaTor.Tests
             return (T)typeof(frmPagoServicios).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
         }
 
-        private static object Db(string sql, object param)
-        {
-            using (var cn = new NpgsqlConnection(CApp.bll.ConnectionString))
-            {
-                cn.Open();
-                var cmd = new NpgsqlCommand(sql, cn);
-                cmd.Parameters.AddWithValue("p", param);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         private static void Elegir(ImageComboBoxEdit combo, string valor)
         {
             combo.SelectedIndex = combo.Properties.Items.Cast<ImageComboBoxItem>().ToList().FindIndex(i => i.Value.ToString() == valor);
@@ -85,11 +74,11 @@ namespace RallaTor.Tests
         /// <summary>The sale recorded for the phone: its document, provider and transaction id, and the printed receipt.</summary>
         private long Vendida(string telefono, string proveedor, string monto)
         {
-            long doc = Convert.ToInt64(Db("SELECT documento FROM wms_recargas_celular WHERE telefono = @p", telefono));
-            Assert.Equal(proveedor, Db("SELECT proveedor FROM wms_recargas_celular WHERE documento = @p", doc));
-            Assert.Equal(decimal.Parse(monto), Db("SELECT total FROM wms_documentos WHERE documento = @p AND tipo_documento = 'RR'", doc));
-            Assert.Equal("C", Db("SELECT estado FROM wms_bitac_int_pag_serv WHERE telefono = @p", telefono));
-            Assert.Equal(1m, Db("SELECT impresiones FROM wms_recargas_celular WHERE documento = @p", doc));
+            long doc = Convert.ToInt64(Db.Scalar("SELECT documento FROM wms_recargas_celular WHERE telefono = @p", telefono));
+            Assert.Equal(proveedor, Db.Scalar("SELECT proveedor FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(decimal.Parse(monto), Db.Scalar("SELECT total FROM wms_documentos WHERE documento = @p AND tipo_documento = 'RR'", doc));
+            Assert.Equal("C", Db.Scalar("SELECT estado FROM wms_bitac_int_pag_serv WHERE telefono = @p", telefono));
+            Assert.Equal(1m, Db.Scalar("SELECT impresiones FROM wms_recargas_celular WHERE documento = @p", doc));
             string recibo = Path.Combine(ConfigurationManager.AppSettings["CarpetaImpresoras"], "tiquetes", "doc" + doc + "-f7.txt");
             Assert.Contains(telefono, File.ReadAllText(recibo));
             Assert.Empty(Dialogs.Messages);
@@ -109,8 +98,8 @@ namespace RallaTor.Tests
             long doc = Vendida("88110001", "01", "1000");
             string[] venta = VentaEnProveedor("88110001");
             Assert.Equal(new[] { "ALO", "ICE", "1000", "50.00" }, new[] { venta[0], venta[2], venta[4], venta[5] });
-            Assert.Equal(venta[1], Db("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
-            Assert.Equal(50m, Db("SELECT comision FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(venta[1], Db.Scalar("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(50m, Db.Scalar("SELECT comision FROM wms_recargas_celular WHERE documento = @p", doc));
         }
 
         [Fact]
@@ -118,7 +107,7 @@ namespace RallaTor.Tests
         {
             Recargar("03", "01", "88110002", "2000");
             long doc = Vendida("88110002", "01", "2000");
-            Assert.Equal(VentaEnProveedor("88110002")[1], Db("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(VentaEnProveedor("88110002")[1], Db.Scalar("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
         }
 
         [Fact]
@@ -126,9 +115,9 @@ namespace RallaTor.Tests
         {
             Recargar("01", "02", "88110003", "1500");
             long doc = Vendida("88110003", "02", "1500");
-            string referencia = Convert.ToString(Db("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
-            Assert.Equal(75m, Db("SELECT comision FROM wms_recargas_celular WHERE documento = @p", doc));
-            Assert.Equal(referencia, Db("SELECT ref_externa FROM wms_telef_conciliacion WHERE inf_partic = @p", "88110003"));
+            string referencia = Convert.ToString(Db.Scalar("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(75m, Db.Scalar("SELECT comision FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(referencia, Db.Scalar("SELECT ref_externa FROM wms_telef_conciliacion WHERE inf_partic = @p", "88110003"));
 
             var consulta = new ISOMsg();
             consulta.setString(0, "0100");
@@ -149,7 +138,7 @@ namespace RallaTor.Tests
             long doc = Vendida("88110004", "03", "5000");
             string[] venta = VentaEnProveedor("88110004");
             Assert.Equal(new[] { "QCARGA", "CLA", "250.00" }, new[] { venta[0], venta[2], venta[5] });
-            Assert.Equal(venta[1], Db("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(venta[1], Db.Scalar("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
         }
 
         [Fact]
@@ -157,7 +146,7 @@ namespace RallaTor.Tests
         {
             Recargar("01", "04", "88110005", "3000");
             long doc = Vendida("88110005", "04", "3000");
-            Assert.Equal(VentaEnProveedor("88110005")[1], Db("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(VentaEnProveedor("88110005")[1], Db.Scalar("SELECT id_trans FROM wms_recargas_celular WHERE documento = @p", doc));
         }
 
         [Fact]
@@ -166,7 +155,7 @@ namespace RallaTor.Tests
             Recargar("01", "03", "88110006", "100");
             Recargar("04", "03", "88110006", "3000");
             Assert.Equal(new[] { "Datos de Recarga: Monto no permitido", "Datos de Recarga: Monto no permitido" }, Dialogs.Messages);
-            Assert.Equal(0L, Db("SELECT count(*) FROM wms_bitac_int_pag_serv WHERE telefono = @p", "88110006"));
+            Assert.Equal(0L, Db.Scalar("SELECT count(*) FROM wms_bitac_int_pag_serv WHERE telefono = @p", "88110006"));
             Assert.DoesNotContain("88110006", new WebClient().DownloadString("http://127.0.0.1:8703/ventas"));
         }
 
@@ -175,8 +164,8 @@ namespace RallaTor.Tests
         {
             Recargar("01", "04", "8811007", "1000");
             Assert.Equal(new[] { "ERROR: Numero de telefono invalido: 8811007" }, Dialogs.Messages);
-            Assert.Equal("E", Db("SELECT estado FROM wms_bitac_int_pag_serv WHERE telefono = @p", "8811007"));
-            Assert.Null(Db("SELECT documento FROM wms_recargas_celular WHERE telefono = @p", "8811007"));
+            Assert.Equal("E", Db.Scalar("SELECT estado FROM wms_bitac_int_pag_serv WHERE telefono = @p", "8811007"));
+            Assert.Null(Db.Scalar("SELECT documento FROM wms_recargas_celular WHERE telefono = @p", "8811007"));
         }
 
         [Fact]
@@ -195,7 +184,7 @@ namespace RallaTor.Tests
             recibos.ClearSelection();
             recibos.SelectRow(fila);
             Control<SimpleButton>("sbtnImprimir").PerformClick();
-            Assert.Equal(2m, Db("SELECT impresiones FROM wms_recargas_celular WHERE documento = @p", doc));
+            Assert.Equal(2m, Db.Scalar("SELECT impresiones FROM wms_recargas_celular WHERE documento = @p", doc));
             Assert.Empty(Dialogs.Messages);
         }
 
@@ -208,8 +197,8 @@ namespace RallaTor.Tests
             var reporte = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Control<CrystalDecisions.Windows.Forms.CrystalReportViewer>("crystalReportViewer1").ReportSource;
             DataSet arqueo = reporte.DataSource;
             DataRow movistar = arqueo.Tables[0].Select("PROVEEDOR = 'QUICKCARGA' AND OPERADOR = 'MOVISTAR'").Single();
-            Assert.Equal(Convert.ToDouble(Db("SELECT sum(d.total) FROM wms_recargas_celular r JOIN wms_documentos d USING (documento) WHERE r.operador = @p AND d.jornada = 1", "05")), movistar["MONTO"]);
-            long recargas = Convert.ToInt64(Db("SELECT count(*) FROM wms_recargas_celular r JOIN wms_documentos d USING (documento) WHERE d.jornada = @p::numeric AND d.caja = 1", "1"));
+            Assert.Equal(Convert.ToDouble(Db.Scalar("SELECT sum(d.total) FROM wms_recargas_celular r JOIN wms_documentos d USING (documento) WHERE r.operador = @p AND d.jornada = 1", "05")), movistar["MONTO"]);
+            long recargas = Convert.ToInt64(Db.Scalar("SELECT count(*) FROM wms_recargas_celular r JOIN wms_documentos d USING (documento) WHERE d.jornada = @p::numeric AND d.caja = 1", "1"));
             Assert.Equal(new object[] { "1", "1", recargas.ToString(), "", "" }, arqueo.Tables[1].Rows[0].ItemArray);
             Assert.Equal(recargas, arqueo.Tables[0].Rows.Cast<DataRow>().Sum(r => Convert.ToInt64(r["CANTIDAD"])));
         }
