@@ -34,10 +34,12 @@ build() {
 
 start_xvfb() {
   if [ -z "${DISPLAY:-}" ]; then
-    Xvfb :91 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    local f; f=$(mktemp)
+    # Xvfb picks a free display and writes its number to fd 3.
+    Xvfb -displayfd 3 -screen 0 1280x1024x24 3>"$f" >/dev/null 2>&1 &
     STARTED_PIDS+=($!)
-    export DISPLAY=:91
-    sleep 1
+    for _ in $(seq 100); do [ -s "$f" ] && break; sleep 0.1; done
+    export DISPLAY=":$(cat "$f")"
   fi
 }
 
