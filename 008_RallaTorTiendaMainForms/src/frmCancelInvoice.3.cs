@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.IO;
 using System.Net;
-using System.Text;
 using System.Windows.Forms;
 using RallaTor.GUI;
 using RallaTor.Model.General;
@@ -118,7 +116,6 @@ namespace RallaTor.Tienda.MainForms
                 imprimirVoucher(Convert.ToInt64(idtransatarjeta), "", Convert.ToInt64(dss.DOMAINS[0].RV_MPCC02));
         }
 
-        /// <summary>POST of a form to a stand-in service; the reply text.</summary>
         /// <summary>Voids the Credix financing numObjeto with the Credix service; true when it was voided.</summary>
         internal static bool Anular_TransCrdx(string numObjeto)
         {
