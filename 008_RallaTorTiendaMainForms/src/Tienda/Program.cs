@@ -30,7 +30,6 @@ namespace RallaTor.Tienda
         {
             QueryParams qp = new QueryParams();
             qp.AddReplaceParam("DOCUMENTO", documento);
-            qp.AddReplaceParam("TIPO", tipo);
             DsPDV pedido = new DsPDV();
             Helpers.Merge(CApp.bll.getTypedDataSet(typeof(DsPDV), "WMS_DOCUMENTOS", qp), pedido);
             Helpers.Merge(CApp.bll.getTypedDataSet(typeof(DsPDV), "TDA_DATOS_DOCUMENTO", qp), pedido);
