@@ -57,7 +57,8 @@ namespace RallaTor.Tests
             return "6" + (DateTime.Now.Ticks % 1000000000000000L).ToString("D15") + (Interlocked.Increment(ref serie) % 10000).ToString("D4");
         }
 
-        private static string Servicio(string servicio, string campos)
+        /// <summary>A call to the points service, as another till makes it.</summary>
+        internal static string Servicio(string servicio, string campos)
         {
             using (WebClient web = new WebClient())
             {

@@ -63,8 +63,7 @@ namespace RallaTor.Tests
             Assert.Contains("Licuadora", File.ReadAllText(Path.Combine(Impresoras, "tiquetes", "doc" + nc + "-f2.txt")));
             Assert.Empty(Dialogs.Messages);
             // The points the invoice earned are taken off the card at the points service.
-            Assert.StartsWith("0 0 0 10", new System.Net.WebClient().UploadString(ConfigurationManager.AppSettings["UrlMisPuntos"] +
-                "consultar_puntos.php", "cod_empresa=1&cod_sucursal=1&numero_tarjeta=60000000000000000001"));
+            Assert.StartsWith("0 0 0 10", AfiliacionTests.Servicio("consultar_puntos.php", "numero_tarjeta=60000000000000000001"));
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -230,21 +229,12 @@ namespace RallaTor.Tests
             Assert.True(frm.prontoPagoEfectuado);
         }
 
-        private static string MisPuntos(string servicio, string datos)
-        {
-            using (WebClient cliente = new WebClient())
-            {
-                cliente.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                return cliente.UploadString(ConfigurationManager.AppSettings["UrlMisPuntos"] + servicio, "cod_empresa=1&cod_sucursal=1&" + datos);
-            }
-        }
-
         [Fact]
         public void PointsPayOnceWithinTheBalance()
         {
             string tarjeta = "6" + DateTime.Now.Ticks.ToString().PadLeft(19, '0').Substring(0, 19);
-            MisPuntos("afiliacion.php", "numero_tarjeta=" + tarjeta + "&nombre=Eva&cedula=1-1111-1111");
-            MisPuntos("acumular_puntos.php", "numero_tarjeta=" + tarjeta + "&documento=P" + tarjeta + "&monto=1000000");
+            AfiliacionTests.Servicio("afiliacion.php", "numero_tarjeta=" + tarjeta + "&nombre=Eva&cedula=1-1111-1111");
+            AfiliacionTests.Servicio("acumular_puntos.php", "numero_tarjeta=" + tarjeta + "&documento=P" + tarjeta + "&monto=1000000");
             ctlPoints puntos = Abrir<ctlPoints>(1002, 16);
             frm.txtTarjeta.Text = tarjeta;
             frm.btnSaldo.PerformClick();
@@ -260,7 +250,7 @@ namespace RallaTor.Tests
             Assert.Equal(new[] { "Puntos: El monto a abonar Supera el Saldo de Puntos Disponibles",
                 "Atención: No puede agregar el pago ya que tienes otro pago con puntos" }, Dialogs.Messages);
             frm.btnAceptar.PerformClick();
-            Assert.StartsWith("10000 6000 4000 10", MisPuntos("consultar_puntos.php", "numero_tarjeta=" + tarjeta));
+            Assert.StartsWith("10000 6000 4000 10", AfiliacionTests.Servicio("consultar_puntos.php", "numero_tarjeta=" + tarjeta));
             Assert.Equal("MISPUNTOS", linea.MEDIO_AUTORIZACION);
         }
     }
