@@ -687,7 +687,6 @@ namespace RallaTor.Tienda.MainForms.Forms
             this.txtmonto.Name = "txtmonto";
             this.txtmonto.Size = new System.Drawing.Size(160, 24);
             this.txtmonto.TabIndex = 6;
-            this.txtmonto.ReadOnly = true;
 
             // 
             // txtICEMES
