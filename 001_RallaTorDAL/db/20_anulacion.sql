@@ -83,6 +83,16 @@ BEGIN
   RETURN nc;
 END $$ LANGUAGE plpgsql;
 
+-- Anula el recibo; uno ya anulado se rechaza.
+CREATE FUNCTION tda_anular_recibo(p_doc numeric, p_serie varchar, p_no varchar, p_usuario varchar, p_tipo numeric) RETURNS void AS $$
+BEGIN
+  IF EXISTS (SELECT 1 FROM wms_documentos WHERE documento = p_doc AND estado = 'N') THEN
+    RAISE EXCEPTION 'El documento ya fue anulado';
+  END IF;
+  UPDATE wms_documentos SET estado = 'N', anulada_el = now(), anulada_por = upper(p_usuario), tipo_anulacion = p_tipo
+  WHERE documento = p_doc AND serie = p_serie AND no_documento = p_no AND tipo_documento = 'R';
+END $$ LANGUAGE plpgsql;
+
 -- Texto de un documento y de una transaccion con tarjeta, como los imprime la impresora de la caja.
 CREATE FUNCTION tda_texto_documento(p_doc numeric) RETURNS varchar AS $$
   SELECT r.tienda || E'\n' || r.descripcion || ' ' || r.serie || '-' || r.no_documento || E'\nFecha: ' || to_char(r.fecha_emision, 'DD/MM/YYYY HH24:MI')

@@ -97,12 +97,18 @@ namespace RallaTor.Tests
         }
 
         [Fact]
-        public void CashReceiptIsAnnulled()
+        public void CashReceiptIsAnnulledOnceThenRefused()
         {
             frmCancelInvoice f = Anular("xtraTabPage3", "R", "7001");
             Assert.Equal(new[] { "Anulación de Documentos: Recibo anulado satisfactoriamente" }, Dialogs.Messages);
             Assert.Equal("N", Db.Scalar("SELECT estado FROM wms_documentos WHERE documento = 2004"));
             f.Close();
+
+            object anulada = Db.Scalar("SELECT anulada_el FROM wms_documentos WHERE documento = 2004");
+            Exception rechazo = Record.Exception(() => Anular("xtraTabPage3", "R", "7001"));
+            Assert.Contains("El documento ya fue anulado", rechazo.Message);
+            Assert.Single(Dialogs.Messages);
+            Assert.Equal(anulada, Db.Scalar("SELECT anulada_el FROM wms_documentos WHERE documento = 2004"));
         }
 
         [Fact]

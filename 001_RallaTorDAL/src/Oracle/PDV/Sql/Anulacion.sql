@@ -98,8 +98,7 @@ UPDATE wms_documentos SET estado = 'N', anulada_el = now(), anulada_por = upper(
 WHERE documento = :DOCUMENTO AND serie = :SERIE AND no_documento = :NO_DOCUMENTO;
 
 -- name: AnularRecibo
-UPDATE wms_documentos SET estado = 'N', anulada_el = now(), anulada_por = upper(:USUARIO), tipo_anulacion = :TIPO_ANULACION
-WHERE documento = :DOCUMENTO AND serie = :SERIE AND no_documento = :NO_DOCUMENTO AND tipo_documento = 'R';
+SELECT tda_anular_recibo(CAST(:DOCUMENTO AS numeric), CAST(:SERIE AS varchar), CAST(:NO_DOCUMENTO AS varchar), CAST(:USUARIO AS varchar), CAST(:TIPO_ANULACION AS numeric));
 
 -- name: ActualizarEstadoVale
 UPDATE wms_vales SET estado = :ESTADO WHERE vale = :VALE;
