@@ -30,7 +30,7 @@ namespace RallaTor.POSRetail
 
             RegistryKey regKey = Registry.CurrentUser;
             // Opened writable because a missing "Idioma" value is written back below.
-            regKey = regKey.OpenSubKey("Software\\Telbefen\\POS Retail 8.0.0", true);
+            regKey = regKey.OpenSubKey("Software\\Telbefen\\POS Retail 8.0.0", true) ?? regKey.CreateSubKey("Software\\Telbefen\\POS Retail 8.0.0");
 
             CApp.ExeDir = regKey.GetValue("Path", Application.StartupPath + "\\").ToString();
             // GetValue's default applies only when "Path" is absent, so a stored empty string also

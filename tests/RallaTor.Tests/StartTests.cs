@@ -1,4 +1,8 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using RallaTor.BLL;
 using RallaTor.GUI;
@@ -50,6 +54,25 @@ namespace RallaTor.Tests
             Program.FrmMainPos.Close();
             Assert.True(login.Visible);
             login.Close();
+        }
+
+        /// <summary>The program itself, on a profile whose registry lacks its key: it starts and keeps its default language.</summary>
+        [Fact]
+        public void StartsOnAProfileWithoutTheProgramsKey()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "rallator-perfil-" + Guid.NewGuid().ToString("N"));
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_RallaTorPOSRetail/bin/Debug/net48/RallaTorPOSRetail.exe"));
+            string valores = Path.Combine(home, ".mono/registry/CurrentUser/software/telbefen/pos retail 8.0.0/values.xml");
+            ProcessStartInfo inicio = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(exe) };
+            inicio.EnvironmentVariables["HOME"] = home;
+            using (Process programa = Process.Start(inicio))
+            {
+                for (int i = 0; i < 150 && !programa.HasExited && !File.Exists(valores); i++) Thread.Sleep(200);
+                bool corriendo = !programa.HasExited;
+                if (corriendo) programa.Kill();
+                Assert.True(corriendo);
+                Assert.Contains("ESPANOL", File.ReadAllText(valores));
+            }
         }
 
         [Fact]
