@@ -116,11 +116,12 @@ namespace RallaTor.Tests
         }
 
         [Fact]
-        public void ZeroAmountIsRefusedWithAMessage()
+        public void ZeroOrNegativeAmountIsRefusedWithAMessage()
         {
             ctlCash cash = Abrir<ctlCash>(1001, 3);
             Enter(Escribir(cash, "rowMONTO", 0m));
-            Assert.Equal(new[] { "Efectivo: El monto a abonar debe ser mayor a cero" }, Dialogs.Messages);
+            Enter(Escribir(cash, "rowMONTO", -100m));
+            Assert.Equal(Enumerable.Repeat("Efectivo: El monto a abonar debe ser mayor a cero", 2), Dialogs.Messages);
             Assert.Empty(Lineas());
         }
 

@@ -55,8 +55,8 @@ namespace RallaTor.Tienda.MainForms.Controls
             // Any BeforePayWithCash handler can cancel the payment before validation runs.
             if (this.BeforePayWithCash != null) this.BeforePayWithCash(sender, oArgs);
             if (oArgs.Cancel) return;
-            // Only zero is rejected here; a negative amount goes on to conversion.
-            if (pCurrencyValue == 0)
+            // Zero and negative amounts are rejected here; only a positive amount goes on to conversion.
+            if (pCurrencyValue <= 0)
             {
                 CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar debe ser mayor a cero"), this.catCash.Properties.Caption.ToString(), false);
                 Vgc.FocusedRow = rowMONTO;
