@@ -124,9 +124,9 @@ namespace RallaTor.Tienda.MainForms.Controls
         {
             if (e.KeyCode == Keys.Return)
             {
-                // Pressing Enter in the authorization field is what submits the payment; a null
-                // EditValue throws on ToString.
-                AgregarPago(((TextEdit)sender).EditValue.ToString());
+                // Pressing Enter in the authorization field is what submits the payment; an empty
+                // field gives an empty authorization.
+                AgregarPago(((TextEdit)sender).EditValue.ObjToStr());
             }
         }
 
@@ -213,7 +213,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             Deposito(value, pay, cheque, decimal.Parse(banco), Rate, Currency,
                 decimal.Parse(rowMONTO.Properties.Value.ToString()), pAutorizacion, rowMAutorizacion.Properties.Value.ObjToStr());
 
-            // Hosts are told only after the line has been added.
+            // Hosts are told after each attempt, also when Deposito added no line.
             if (PayWithDeposit != null)
                 PayWithDeposit(null, null);
         }
