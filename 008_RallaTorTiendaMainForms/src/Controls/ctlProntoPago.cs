@@ -45,8 +45,8 @@ namespace RallaTor.Tienda.MainForms.Controls
         public decimal? Currency;
 
         public void AgregarPago(object pMonto) {
-            // A null amount converts to zero and so falls into the rejection below.
-            decimal monto = Convert.ToDecimal(pMonto);
+            // An empty amount counts as zero and so falls into the rejection below.
+            decimal monto = pMonto.ObjToStr().Trim() == "" ? 0 : Convert.ToDecimal(pMonto);
             if(monto <= 0){
                 RallaTor.GUI.CApp.ShowMessage("El monto a abonar debe ser mayor a cero","Descuento por Pronto Pago",true);
                 Vgc.FocusedRow = rowMONTO;
