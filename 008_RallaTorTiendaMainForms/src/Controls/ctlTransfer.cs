@@ -84,7 +84,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             if (e.KeyCode == Keys.Return)
             {
                 // Enter in the authorization field submits the payment with the typed text.
-                AgregarPago(((TextEdit)sender).EditValue.ToString());
+                AgregarPago(Convert.ToString(((TextEdit)sender).EditValue));
             }
         }
 
