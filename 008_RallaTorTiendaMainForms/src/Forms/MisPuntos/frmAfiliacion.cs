@@ -242,7 +242,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
                 // cleared first, so a reply with no fields leaves them blank instead of showing
                 // the previous customer.
                 LimpiarM(false);
-                if (varRes.Length > 1)
+                if (varRes.Length > 16)
                 {
                     // Each field has the form "key=value", and only the text after the first "="
                     // is used. Indices are fixed positions in the reply and are not in screen
@@ -299,7 +299,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
                 // The card field is cleared as well, because here it is filled from the reply
                 // rather than typed by the user.
                 LimpiarM(true);
-                if (varRes.Length > 1)
+                if (varRes.Length > 16)
                 {
                     txtmnombre.Text = varRes[1].ToString().Split('=').GetValue(1).ToString();
                     txtMApellido1.Text = varRes[2].ToString().Split('=').GetValue(1).ToString();
