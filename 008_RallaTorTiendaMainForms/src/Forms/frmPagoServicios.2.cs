@@ -467,14 +467,20 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
             catch (System.Web.Services.Protocols.SoapException error)
             {
-                // For SOAP faults, the message shows the text of the first node of the fault
-                // detail instead of the exception message.
-                CApp.ShowMessage(Convert.ToString(error.Detail.FirstChild.Value), "ERROR", true);
+                CApp.ShowMessage(DetalleSoap(error), "ERROR", true);
             }
             catch (Exception error)
             {
                 CApp.ShowMessage(error.Message, "ERROR", true);
             }
+        }
+        /// <summary>
+        /// The text of the first node of a SOAP fault's detail, where the service puts its own
+        /// message, or the exception message when the fault has no detail.
+        /// </summary>
+        private static string DetalleSoap(System.Web.Services.Protocols.SoapException error)
+        {
+            return error.Detail != null && error.Detail.FirstChild != null ? error.Detail.FirstChild.InnerText : error.Message;
         }
         /// <summary>
         /// Sends a status query over TCP. NumSec and RefExt must already be filled by
@@ -673,7 +679,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             DataSet DT3 = CApp.bll.getDataSet("PDV", "C_REPORTE_RECIBOS_ARQ", qp);
             RallaTor.Tienda.Reportes.CR_ArqRecarga2 Rp = new RallaTor.Tienda.Reportes.CR_ArqRecarga2();
             RallaTor.Tienda.Reportes.dsArqRecarga2 dsAR = new RallaTor.Tienda.Reportes.dsArqRecarga2();
-            Rp.Load(@"C\brateto\POS Retail 8.0.0\CR_ArqRecarga2.rpt");
+            Rp.Load(@"C:\brateto\POS Retail 8.0.0\CR_ArqRecarga2.rpt");
             long cont = 0;
             foreach (DataRow row in DT3.Tables[0].Rows)
             {
