@@ -357,9 +357,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             catch (System.Web.Services.Protocols.SoapException ex)
             {
                 // The service's own message travels in the first child of the SOAP fault detail,
-                // so this shows that text instead of the generic exception message; a fault
-                // without a detail node would fail here and not reach the general handler below.
-                CApp.ShowMessage(Convert.ToString(ex.Detail.FirstChild.Value), "ERROR", true);
+                // so this shows that text instead of the generic exception message.
+                CApp.ShowMessage(DetalleSoap(ex), "ERROR", true);
             }
             catch (Exception e)
             {
@@ -476,8 +475,8 @@ namespace RallaTor.Tienda.MainForms.Forms
         private void btnConsAgua_Click(object sender, EventArgs e)
         {
             // SelectedValue is null when no key type is loaded, for example right after a company
-            // or agreement change, and ToString then throws before the query runs.
-            varCLlave = this.cBoxAgua_Llave.SelectedValue.ToString();
+            // or agreement change, and the empty key type then ends in the query's general error message.
+            varCLlave = Convert.ToString(this.cBoxAgua_Llave.SelectedValue);
 
             CPendientes(txtLlave.Text, varCLlave, varCBanco, varCEmpresa, varCConvenio, varCAgencia, varCCanal);
 
