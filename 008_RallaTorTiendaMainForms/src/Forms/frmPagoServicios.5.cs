@@ -87,7 +87,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             DataSet ds = CApp.bll.getDataSet("PDV", "C_REPORTE_BNSERV_ARQ", qp);
             RallaTor.Tienda.Reportes.CR_ArqServicios rp = new RallaTor.Tienda.Reportes.CR_ArqServicios();
             RallaTor.Tienda.Reportes.dsArqServicios dsr = new RallaTor.Tienda.Reportes.dsArqServicios();
-            rp.Load(@"C\tiendapos\POS Retail 8.0.0\CR_ArqServicios.rpt");
+            rp.Load(@"C:\tiendapos\POS Retail 8.0.0\CR_ArqServicios.rpt");
             long Total = 0;
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
