@@ -154,7 +154,9 @@ namespace RallaTor.Tests
         {
             Recargar("01", "03", "88110006", "100");
             Recargar("04", "03", "88110006", "3000");
-            Assert.Equal(new[] { "Datos de Recarga: Monto no permitido", "Datos de Recarga: Monto no permitido" }, Dialogs.Messages);
+            Recargar("01", "03", "88110006", "mil");
+            Assert.Equal(Enumerable.Repeat("Datos de Recarga: Monto no permitido", 3), Dialogs.Messages);
+            Assert.True(Control<SimpleButton>("btnRecargar").Enabled);
             Assert.Equal(0L, Db.Scalar("SELECT count(*) FROM wms_bitac_int_pag_serv WHERE telefono = @p", "88110006"));
             Assert.DoesNotContain("88110006", new WebClient().DownloadString("http://127.0.0.1:8703/ventas"));
         }

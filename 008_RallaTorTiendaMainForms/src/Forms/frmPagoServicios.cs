@@ -434,8 +434,9 @@ namespace RallaTor.Tienda.MainForms.Forms
                                             // every check and compared inclusively, so an amount
                                             // equal to varMinICE or varMaxICE is accepted. The
                                             // same ICE limits also gate the Pago Online branch.
-                                            if (float.Parse(txteMonto.Text) >= float.Parse(varMinICE)
-                                                && float.Parse(txteMonto.Text) <= float.Parse(varMaxICE))
+                                            float montoICE;
+                                            if (float.TryParse(txteMonto.Text, out montoICE) && montoICE >= float.Parse(varMinICE)
+                                                && montoICE <= float.Parse(varMaxICE))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "01", "03");
                                                 RecargarQCarga(varCodQ, varUsrSist, "EKONO", "ICE", txteNumTel.Text,
@@ -451,8 +452,9 @@ namespace RallaTor.Tienda.MainForms.Forms
                                         }
                                     case "02": //VIMOVIL
                                         {
-                                            if (float.Parse(txteMonto.Text) >= float.Parse(varMinFM)
-                                                && float.Parse(txteMonto.Text) <= float.Parse(varMaxFM))
+                                            float montoFM;
+                                            if (float.TryParse(txteMonto.Text, out montoFM) && montoFM >= float.Parse(varMinFM)
+                                                && montoFM <= float.Parse(varMaxFM))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "02", "03");
                                                 RecargarQCarga(varCodQ, varUsrSist, "EKONO", "VIR", txteNumTel.Text,
@@ -500,8 +502,9 @@ namespace RallaTor.Tienda.MainForms.Forms
                                         }
                                     case "05": // Movistar
                                         {
-                                            if (float.Parse(txteMonto.Text) >= float.Parse(varMinMov)
-                                                && float.Parse(txteMonto.Text) <= float.Parse(VarMaxMov))
+                                            float montoMov;
+                                            if (float.TryParse(txteMonto.Text, out montoMov) && montoMov >= float.Parse(varMinMov)
+                                                && montoMov <= float.Parse(VarMaxMov))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "05", "03");
                                                 RecargarQCarga(varCodQ, varUsrSist, "EKONO", "MOV", txteNumTel.Text,
@@ -593,8 +596,9 @@ namespace RallaTor.Tienda.MainForms.Forms
                                 {
                                     case "01": //ICE Pago Online
                                         {
-                                            if (float.Parse(txteMonto.Text) >= float.Parse(varMinICE)
-                                                && float.Parse(txteMonto.Text) <= float.Parse(varMaxICE))
+                                            float montoICE;
+                                            if (float.TryParse(txteMonto.Text, out montoICE) && montoICE >= float.Parse(varMinICE)
+                                                && montoICE <= float.Parse(varMaxICE))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "01", "04");
                                                 RecargarPagool(varCodP, varUsrSist, "EKONO", "ICE", txteNumTel.Text,
