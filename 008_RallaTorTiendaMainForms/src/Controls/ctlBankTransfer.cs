@@ -119,8 +119,8 @@ namespace RallaTor.Tienda.MainForms.Controls
             else
             {
                 decimal valor = System.Convert.ToDecimal(rowMONTO.Properties.Value);
-                // Only zero is rejected here; a negative amount passes this check.
-                if (valor == 0)
+                // Zero and negative amounts are rejected here.
+                if (valor <= 0)
                 {
                     CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar debe ser mayor a cero"), categoryRow1.Properties.Caption.ToString(), false);
                     Vgc.FocusedRow = rowMONTO;

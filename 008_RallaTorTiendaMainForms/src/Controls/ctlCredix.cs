@@ -260,10 +260,10 @@ namespace RallaTor.Tienda.MainForms.Controls
             // nothing and adds nothing.
             CancelEventArgs e = new CancelEventArgs();
             if (BeforePayWithCredix != null) BeforePayWithCredix(sender, e);
-            // A zero amount is rejected here. Negative amounts go on to the dialog.
+            // A zero or negative amount is rejected here.
             if (e.Cancel) return;
             #endregion
-            if (pCurrencyValue == 0)
+            if (pCurrencyValue <= 0)
             {
                 CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar debe ser mayor a cero"),
                                  catCredix.Properties.Caption.ToString(), false);

@@ -177,9 +177,9 @@ namespace RallaTor.Tienda.MainForms.Controls
             }
 
             // Convert.ToDecimal returns 0 for null, so an empty amount is caught by the zero check
-            // below. Negative amounts are not rejected here.
+            // below, which also rejects negative amounts.
             decimal monto = System.Convert.ToDecimal(rowMONTO.Properties.Value);
-            if (monto == 0)
+            if (monto <= 0)
             {
                 CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar debe ser mayor a cero"), categoryRow1.Properties.Caption.ToString(), false);
                 Vgc.FocusedRow = rowMONTO;

@@ -69,8 +69,8 @@ namespace RallaTor.Tienda.MainForms.Controls
         {
             // Se valida el monto
             decimal vMonto = Convert.ToDecimal(this.rowMONTO.Properties.Value);
-            // Only zero is rejected here; a negative amount passes this check.
-            if (vMonto == 0)
+            // Zero and negative amounts are rejected here.
+            if (vMonto <= 0)
             {
                 CApp.ShowMessage("El monto a abonar debe ser mayor a cero", "Exención de Impuesto", true);
                 this.Vgc.FocusedRow = rowConstancia;

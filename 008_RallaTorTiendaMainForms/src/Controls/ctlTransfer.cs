@@ -112,7 +112,7 @@ namespace RallaTor.Tienda.MainForms.Controls
                 // below.
                 decimal monto = Convert.ToDecimal(rowMONTO.Properties.Value);
 
-                if (monto == 0)
+                if (monto <= 0)
                 {
                     CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar debe ser mayor a cero"), categoryRow1.Properties.Caption.ToString(), false);
                     Vgc.FocusedRow = rowMONTO;
