@@ -95,7 +95,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             {
                 // Pressing Enter in the authorization field submits the payment with the text
                 // typed there.
-                AgregarPago(((DevExpress.XtraEditors.TextEdit)sender).EditValue.ToString());
+                AgregarPago(Convert.ToString(((DevExpress.XtraEditors.TextEdit)sender).EditValue));
             }
         }
 
