@@ -256,10 +256,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                 }
                 catch (SoapException x1)
                 {
-                    // This assumes the SOAP fault carries a detail element. Without one,
-                    // FirstChild access throws from inside the handler.
-                    CApp.ShowMessage(Convert.ToString(x1.Detail.FirstChild.Value), "ERROR", true);
-                    BitacoraErroresBN(comprobanteId.ToString(), "Soap:" + Convert.ToString(x1.Detail.FirstChild.Value));
+                    CApp.ShowMessage(DetalleSoap(x1), "ERROR", true);
+                    BitacoraErroresBN(comprobanteId.ToString(), "Soap:" + DetalleSoap(x1));
                     RegistroBDBNRequest(request, txtNombClient.Text);
                     // After a failed call, the payment is queried with the same request, because
                     // the bank may have applied it even though no reply reached the form.
@@ -870,9 +868,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
             catch (SoapException x1)
             {
-                // Like the payment handler, this needs a detail element in the SOAP fault.
-                BitacoraReversionBN(Req.nNumComprobante.ToString(), "Error al reversar", Convert.ToString(x1.Detail.FirstChild.Value));
-                CApp.ShowMessage("Error al reversar " + Convert.ToString(x1.Detail.FirstChild.Value), "ERROR", false);
+                BitacoraReversionBN(Req.nNumComprobante.ToString(), "Error al reversar", DetalleSoap(x1));
+                CApp.ShowMessage("Error al reversar " + DetalleSoap(x1), "ERROR", false);
             }
             catch (Exception x2)
             {

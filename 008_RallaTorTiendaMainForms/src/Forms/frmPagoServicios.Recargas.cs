@@ -53,8 +53,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
             catch (SoapException error)
             {
-                CApp.ShowMessage(Convert.ToString(error.Detail.FirstChild.Value), "ERROR", true);
-                BitacoraIntentosE(id, Convert.ToString(error.Detail.FirstChild.Value));
+                CApp.ShowMessage(DetalleSoap(error), "ERROR", true);
+                BitacoraIntentosE(id, DetalleSoap(error));
             }
             catch (System.Net.WebException error)
             {
@@ -139,8 +139,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
             catch (SoapException error)
             {
-                CApp.ShowMessage(Convert.ToString(error.Detail.FirstChild.Value), "ERROR", true);
-                BitacoraIntentosE(id, Convert.ToString(error.Detail.FirstChild.Value));
+                CApp.ShowMessage(DetalleSoap(error), "ERROR", true);
+                BitacoraIntentosE(id, DetalleSoap(error));
             }
             catch (Exception error)
             {
@@ -160,8 +160,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
             catch (SoapException error)
             {
-                CApp.ShowMessage(Convert.ToString(error.Detail.FirstChild.Value), "ERROR", true);
-                BitacoraIntentosE(id, Convert.ToString(error.Detail.FirstChild.Value));
+                CApp.ShowMessage(DetalleSoap(error), "ERROR", true);
+                BitacoraIntentosE(id, DetalleSoap(error));
             }
             catch (Exception error)
             {
