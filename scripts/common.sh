@@ -29,7 +29,7 @@ install_missing() {
 build() {
   dotnet build "$ROOT/RallaTor.slnx" -nologo -v q -clp:ErrorsOnly
   sed -i "s/Database=[a-z_0-9]*;/Database=$DB;/" "$ROOT"/tests/RallaTor.Tests/bin/Debug/net48/*.config \
-    "$ROOT"/004_RallaTorPOSRetail/bin/Debug/net48/*.config 2>/dev/null || true
+    "$ROOT"/RallaTorPOSRetail/bin/Debug/net48/*.config 2>/dev/null || true
 }
 
 start_xvfb() {
@@ -52,7 +52,7 @@ start_db() {
   local psql="runuser -u postgres -- env PGOPTIONS=--client-min-messages=warning psql -q -v ON_ERROR_STOP=1"
   $psql -c "DROP DATABASE IF EXISTS $DB" -c "DO \$\$BEGIN CREATE ROLE rallator LOGIN PASSWORD 'rallator'; EXCEPTION WHEN duplicate_object THEN NULL; END\$\$" \
         -c "CREATE DATABASE $DB OWNER rallator"
-  for f in "$ROOT"/001_RallaTorDAL/db/*.sql; do
+  for f in "$ROOT"/RallaTorDAL/db/*.sql; do
     [ -e "$f" ] || continue
     PGPASSWORD=rallator psql -q -h 127.0.0.1 -U rallator -d "$DB" -v ON_ERROR_STOP=1 -f "$f" >/dev/null
   done

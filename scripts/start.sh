@@ -11,7 +11,7 @@ start_stubs
 mkdir -p /tmp/rallator-poswarerms
 printf '%s\n' 'T0001|411111******1111|123456|000000000101|20000|V' 'T0001|433333******3333|777777|000000000303|3000|V' \
   > /tmp/rallator-poswarerms/ventas.txt
-exe_dir="$ROOT/004_RallaTorPOSRetail/bin/Debug/net48"
+exe_dir="$ROOT/RallaTorPOSRetail/bin/Debug/net48"
 # HKCU\Software\Telbefen\POS Retail 8.0.0: Path (the program's folder) and Idioma.
 mkdir -p "$HOME/.mono/registry/CurrentUser/software/telbefen/pos retail 8.0.0"
 cat > "$HOME/.mono/registry/CurrentUser/software/telbefen/pos retail 8.0.0/values.xml" <<XML

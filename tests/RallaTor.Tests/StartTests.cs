@@ -61,7 +61,7 @@ namespace RallaTor.Tests
         public void StartsOnAProfileWithoutTheProgramsKey()
         {
             string home = Path.Combine(Path.GetTempPath(), "rallator-perfil-" + Guid.NewGuid().ToString("N"));
-            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_RallaTorPOSRetail/bin/Debug/net48/RallaTorPOSRetail.exe"));
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../RallaTorPOSRetail/bin/Debug/net48/RallaTorPOSRetail.exe"));
             string valores = Path.Combine(home, ".mono/registry/CurrentUser/software/telbefen/pos retail 8.0.0/values.xml");
             ProcessStartInfo inicio = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(exe) };
             inicio.EnvironmentVariables["HOME"] = home;
