@@ -107,13 +107,13 @@ CREATE PROCEDURE wms_p_ibnservra(p1 numeric, p2 numeric, p3 varchar, p4 varchar,
 LANGUAGE sql AS $$ INSERT INTO wms_ibnserv_ra VALUES (p1, p2, p3, p4, p5); $$;
 -- El recibo es un documento 'RR' de la caja y jornada, con el comprobante del banco (su linea).
 CREATE PROCEDURE wms_p_recibobnserv(pdoc numeric, pcaja numeric, pusuario varchar, ptotal numeric,
-  pjornada numeric, pidtrans varchar, pproveedor numeric, poperador numeric)
+  pjornada numeric, pidtrans varchar, pconvenio numeric, pempresa numeric)
 LANGUAGE sql AS $$
   INSERT INTO wms_documentos (documento, tipo_documento, no_documento, serie, jornada, caja, usuario1, total, saldo, subtipo_documento)
   VALUES (pdoc, 'RR', pdoc::varchar, 'RR', pjornada, pcaja, pusuario, ptotal, 0, 'BNS');
   INSERT INTO wms_skus_x_documento (documento, linea, descripcion, cantidad, precio_unitario)
   VALUES (pdoc, 1, 'Comprobante ' || pidtrans, 1, ptotal);
-  INSERT INTO wms_recibos_bnserv (documento, comprobante, convenio, empresa) VALUES (pdoc, pidtrans, pproveedor, poperador);
+  INSERT INTO wms_recibos_bnserv (documento, comprobante, convenio, empresa) VALUES (pdoc, pidtrans, pconvenio, pempresa);
 $$;
 -- Reversion: el recibo y su documento quedan anulados por el usuario.
 CREATE PROCEDURE wms_p_revbnserv(pcompr varchar, prevx varchar)

@@ -120,11 +120,11 @@ static class Convenios
             {
                 Recibo rec = clientes.Where(x => x.Empresa == i("nCodEmpresa") && x.Convenio == i("nCodConvenio"))
                     .SelectMany(x => x.Recibos).FirstOrDefault(x => x.Numero == s("strRecibo"));
-                decimal monto = d("nMontoTotal"), tipos = req.GetElementsByTagName("nMontoTotal", NS).Cast<XmlNode>()
+                decimal monto = d("nMontoTotal"), totalTiposPago = req.GetElementsByTagName("nMontoTotal", NS).Cast<XmlNode>()
                     .Where(n => n.ParentNode != req).Sum(n => decimal.Parse(n.InnerText, inv));
                 if (rec == null) Codigo(r, "02", "Recibo no existe");
                 else if (rec.Pagado) Codigo(r, "03", "Recibo ya pagado");
-                else if (monto <= 0 || tipos != monto) Codigo(r, "04", "Monto invalido");
+                else if (monto <= 0 || totalTiposPago != monto) Codigo(r, "04", "Monto invalido");
                 else if (s("strCodMoneda") != rec.Cliente.Moneda) Codigo(r, "05", "Moneda no corresponde");
                 else if (pagos.Any(x => x.Empresa == i("nCodEmpresa") && x.Convenio == i("nCodConvenio") && x.Comprobante == i("nNumComprobante")))
                     Codigo(r, "06", "Comprobante ya utilizado");

@@ -59,7 +59,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             CApp.TraducirForm(this);
         }
 
-        private void ctlTransfer_Load(object sender, System.EventArgs e)
+        private void ctlBankTransfer_Load(object sender, System.EventArgs e)
         {
             // Focus starts on the amount so the cashier can type it right away.
             Vgc.FocusedRow = rowMONTO;
@@ -127,16 +127,16 @@ namespace RallaTor.Tienda.MainForms.Controls
                 }
                 else
                 {
-                    decimal origen, destino;
-                    // origen is the amount applied to the balance, capped at OriginalValue;
-                    // destino is what was tendered, uncapped. Example: OriginalValue 100, valor
-                    // 30, Rate 4 gives destino 120 and origen 100. With OriginalValue null the
-                    // lifted comparison is false, so origen is valor * Rate.
+                    decimal aplicado, pagado;
+                    // aplicado is the amount applied to the balance, capped at OriginalValue;
+                    // pagado is what was tendered, uncapped. Example: OriginalValue 100, valor
+                    // 30, Rate 4 gives pagado 120 and aplicado 100. With OriginalValue null the
+                    // lifted comparison is false, so aplicado is valor * Rate.
                     if (OriginalValue < (decimal)(valor * Rate) && OriginalValue != null)
-                        origen = (decimal)OriginalValue;
+                        aplicado = (decimal)OriginalValue;
                     else
-                        origen = valor * Rate;
-                    destino = valor * Rate;
+                        aplicado = valor * Rate;
+                    pagado = valor * Rate;
                     if (rowBANCO.Properties.Value == null)
                     {
                         CApp.ShowMessage(CApp.TraducirPalabra("Seleccione banco"), categoryRow1.Properties.Caption.ToString(), false);
@@ -144,7 +144,7 @@ namespace RallaTor.Tienda.MainForms.Controls
                     }
                     else
                     {
-                        string valor2 = rowBANCO.Properties.Value.ToString();
+                        string banco = rowBANCO.Properties.Value.ToString();
                         if (rowCUENTA.Properties.Value == null)
                         {
                             CApp.ShowMessage(CApp.TraducirPalabra("Ingrese número de cheque"), categoryRow1.Properties.Caption.ToString(), false);
@@ -153,7 +153,7 @@ namespace RallaTor.Tienda.MainForms.Controls
                         else
                         {
                             string cheque = rowCUENTA.Properties.Value.ToString();
-                            Check(origen, destino, cheque, decimal.Parse(valor2), this.Rate, Currency,
+                            Check(aplicado, pagado, cheque, decimal.Parse(banco), this.Rate, Currency,
                                 decimal.Parse(rowMONTO.Properties.Value.ToString()), pAutorizacion);
                             // PayWithTransfer is raised after Check returns, even when Check
                             // returned early because the cashier cancelled or beforePay returned
@@ -460,7 +460,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             this.Controls.Add(this.Vgc);
             this.Name = "ctlBankTransfer";
             this.Size = new System.Drawing.Size(555, 333);
-            this.Load += new System.EventHandler(this.ctlTransfer_Load);
+            this.Load += new System.EventHandler(this.ctlBankTransfer_Load);
             ((System.ComponentModel.ISupportInitialize)(this.Vgc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lueBanco)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGeneral1)).EndInit();

@@ -306,10 +306,10 @@ namespace RallaTor.Tienda.MainForms.Controls
 
         private string FmtMonto(decimal pmonto)
         {
-            decimal vrunded  = decimal.Round(pmonto,2);
+            decimal redondeado  = decimal.Round(pmonto,2);
             // decimal.Round keeps the value's own scale when it has fewer than two decimals, so
             // 12.5 stays "12.5". The string overload pads it to two digits.
-            return FmtMonto(vrunded.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            return FmtMonto(redondeado.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -322,34 +322,34 @@ namespace RallaTor.Tienda.MainForms.Controls
         {
 
             string vFinal = string.Empty;
-            int ptocoma = pmonto.LastIndexOf('.');
-            int longmono = pmonto.Length;
-            int dif = (longmono - ptocoma);
+            int posPunto = pmonto.LastIndexOf('.');
+            int largo = pmonto.Length;
+            int largoDesdePunto = (largo - posPunto);
             
-            if(ptocoma == -1)
+            if(posPunto == -1)
             {
                 vFinal = pmonto.ToString() + "00";
             }
             else
             {
 
-                if (dif == 1)
+                if (largoDesdePunto == 1)
                 {
-                    vFinal = pmonto.ToString().Remove(ptocoma,1) + "00";
+                    vFinal = pmonto.ToString().Remove(posPunto,1) + "00";
 
                 }
                 else
                 {
-                    if (dif == 2)
+                    if (largoDesdePunto == 2)
                     {
-                        vFinal = pmonto.ToString().Remove(ptocoma,1) + "0";
+                        vFinal = pmonto.ToString().Remove(posPunto,1) + "0";
 
                     }
                     else
                     {
-                        if (dif == 3)
+                        if (largoDesdePunto == 3)
                         {
-                            vFinal = pmonto.ToString().Remove(ptocoma,1);
+                            vFinal = pmonto.ToString().Remove(posPunto,1);
                         }
                     }
                 }

@@ -237,11 +237,11 @@ namespace RallaTor.Tienda.MainForms.Controls
             // table throws here.
             row.DOCUMENTO = frm.DsRecibo.WMS_DOCUMENTOS[0].DOCUMENTO;
             row.TIPO_PAGO = 10;
-            QueryParams dev = new QueryParams();
-            dev.AddReplaceParam("DOCUMENTO", frm.DsRecibo.WMS_DOCUMENTOS[0].DOCUMENTO.ToString());
+            QueryParams parametros = new QueryParams();
+            parametros.AddReplaceParam("DOCUMENTO", frm.DsRecibo.WMS_DOCUMENTOS[0].DOCUMENTO.ToString());
             // The next line number comes from the stored lines and is offset by the rows added in
             // memory, so several payments added before saving get distinct numbers.
-            row.LINEA = (System.Convert.ToDecimal(CApp.bll.GetSingleValue("SiguienteLineaPago", dev, "PDV")) +
+            row.LINEA = (System.Convert.ToDecimal(CApp.bll.GetSingleValue("SiguienteLineaPago", parametros, "PDV")) +
                 frm.DsRecibo.WMS_PAGO_DOCUMENTOS.Rows.Count);
             row.VALOR = pValue;
             row.PAGADO = pPay;

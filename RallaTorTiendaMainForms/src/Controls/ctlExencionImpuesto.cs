@@ -89,17 +89,17 @@ namespace RallaTor.Tienda.MainForms.Controls
             // listeners see only amounts that are not zero and a certificate that is not empty.
             if (BeforePayWithExImp != null) BeforePayWithExImp(null, vCancelEventArgs);
             if (vCancelEventArgs.Cancel) return;
-            decimal vPayment;
-            decimal vPaymentCurrency;
+            decimal vValor;
+            decimal vPagado;
             // The recorded value is capped at OriginalValue, while PAGADO keeps the full converted
             // amount; e.g. OriginalValue 80, vMonto 50, Rate 2 gives VALOR 80 and PAGADO 100. If
             // OriginalValue is null the comparison is false, so the converted amount is used.
-            vPayment = this.OriginalValue < vMonto * Rate ? this.OriginalValue.Value : vMonto * Rate;
-            vPaymentCurrency = vMonto * Rate;
-            Pagar(vPayment, vPaymentCurrency, Rate, this.Currency, vMonto, Helpers.ObjToStr(pConstancia));
+            vValor = this.OriginalValue < vMonto * Rate ? this.OriginalValue.Value : vMonto * Rate;
+            vPagado = vMonto * Rate;
+            Pagar(vValor, vPagado, Rate, this.Currency, vMonto, Helpers.ObjToStr(pConstancia));
             // The converted amount is passed as the sender, so handlers read it from the first
             // argument; the event args are always null.
-            if (PayWithExImp != null) PayWithExImp(vPaymentCurrency, null);
+            if (PayWithExImp != null) PayWithExImp(vPagado, null);
         }
         // Para que el PuntoVenta pueda pagar también
         public void Pagar(decimal pValue, decimal pPay, decimal pRate, decimal? pCurrency, decimal pCurrencyValue, string pConstancia)

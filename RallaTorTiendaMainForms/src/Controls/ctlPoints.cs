@@ -45,7 +45,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             CApp.TraducirForm(this);
         }
 
-        private void ctlCash_Load(object sender, EventArgs e)
+        private void ctlPoints_Load(object sender, EventArgs e)
         {
             this.Vgc.FocusedRow = this.rowMONTO;
         }
@@ -64,8 +64,8 @@ namespace RallaTor.Tienda.MainForms.Controls
             // C_Factor turns the entered amount into points, and the result is compared with the
             // available balance. With an amount of 10 and a factor of 100, 1000 points are
             // required.
-            decimal tasa = decimal.Parse(CApp.bll.GetSingleValue("C_Factor", "PDV").ToString());
-            decimal moneda = pCurrencyValue * tasa;
+            decimal factorPuntos = decimal.Parse(CApp.bll.GetSingleValue("C_Factor", "PDV").ToString());
+            decimal puntosRequeridos = pCurrencyValue * factorPuntos;
 
             // The factor is read and multiplied before the zero check, so a zero or negative
             // amount still parses the setting before its message is shown.
@@ -74,7 +74,7 @@ namespace RallaTor.Tienda.MainForms.Controls
                 CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar debe ser mayor a cero"), this.catPoints.Properties.Caption.ToString(), false);
                 this.Vgc.FocusedRow = this.rowMONTO;
             }
-            else if (moneda>pPuntos)
+            else if (puntosRequeridos>pPuntos)
             {
                 CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar Supera el Saldo de Puntos Disponibles"), this.catPoints.Properties.Caption.ToString(), false);
                 this.Vgc.FocusedRow = this.rowMONTO;
@@ -169,7 +169,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             this.Vgc.ShowEditor();
         }
 
-        private void ctlCash_Enter(object sender, EventArgs e)
+        private void ctlPoints_Enter(object sender, EventArgs e)
         {
             
         }
@@ -408,8 +408,8 @@ namespace RallaTor.Tienda.MainForms.Controls
             this.Controls.Add(this.Vgc);
             this.Name = "ctlPoints";
             this.Size = new Size(472, 286);
-            this.Load += new EventHandler(this.ctlCash_Load);
-            this.Enter += new EventHandler(this.ctlCash_Enter);
+            this.Load += new EventHandler(this.ctlPoints_Load);
+            this.Enter += new EventHandler(this.ctlPoints_Enter);
             ((ISupportInitialize)(this.Vgc)).EndInit();
             ((ISupportInitialize)(this.calcCash)).EndInit();
             ((ISupportInitialize)(this.lueMoneda)).EndInit();

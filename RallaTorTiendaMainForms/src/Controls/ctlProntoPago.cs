@@ -59,16 +59,16 @@ namespace RallaTor.Tienda.MainForms.Controls
                 BeforePayWithPP(null, cevent);
             if (cevent.Cancel)
                 return;
-			decimal monedavalue, pay;
+			decimal valor, pagado;
 			// The recorded value is capped at OriginalValue: with OriginalValue 50, amount 30 and
-			// Rate 2, the value is 50 while pay stays 60. A null OriginalValue leaves no cap.
-			monedavalue = OriginalValue.GetValueOrDefault() < (monto * Rate) && OriginalValue.HasValue
+			// Rate 2, the value is 50 while pagado stays 60. A null OriginalValue leaves no cap.
+			valor = OriginalValue.GetValueOrDefault() < (monto * Rate) && OriginalValue.HasValue
                               ? OriginalValue.Value : monto * Rate;
-            pay = monto * Rate;
-            Pagar(monedavalue, pay, Rate, Currency, monto);
+            pagado = monto * Rate;
+            Pagar(valor, pagado, Rate, Currency, monto);
             // The converted payment amount is passed as the sender.
             if (PayWithPP != null)
-                PayWithPP(pay, null);
+                PayWithPP(pagado, null);
         }
 
         public void Pagar(decimal pValue, decimal pPay, decimal pRate, decimal? pCurrency, decimal pCurrencyValue)
