@@ -80,7 +80,7 @@ namespace DevExpress.XtraLayout
                     foreach (var i in owner.AllItems()) if (i.Control == c) return i;
                     return new LayoutControlItem { Control = c, Name = c.Name };
                 }
-                return (object)owner.Root ?? new LayoutControlGroup();
+                return owner.Root ?? new LayoutControlGroup();
             }
         }
     }

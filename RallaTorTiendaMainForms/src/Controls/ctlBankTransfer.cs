@@ -132,7 +132,7 @@ namespace RallaTor.Tienda.MainForms.Controls
                     // pagado is what was tendered, uncapped. Example: OriginalValue 100, valor
                     // 30, Rate 4 gives pagado 120 and aplicado 100. With OriginalValue null the
                     // lifted comparison is false, so aplicado is valor * Rate.
-                    if (OriginalValue < (decimal)(valor * Rate) && OriginalValue != null)
+                    if (OriginalValue < valor * Rate && OriginalValue != null)
                         aplicado = (decimal)OriginalValue;
                     else
                         aplicado = valor * Rate;

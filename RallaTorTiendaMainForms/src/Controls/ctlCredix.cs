@@ -284,11 +284,10 @@ namespace RallaTor.Tienda.MainForms.Controls
 
                 string MontoReal = FmtMonto(pCurrencyValue);
                 decimal cuotaOriginal = decimal.Round(pCurrencyValue,2);
-                decimal Docum = Program.FrmMainPos.DsPedido.WMS_DOCUMENTOS[0].DOCUMENTO;
-                string strDocum = Docum.ToString();
+                string documento = Program.FrmMainPos.DsPedido.WMS_DOCUMENTOS[0].DOCUMENTO.ToString();
 
                 RallaTor.Tienda.MainForms.Forms.Credix.FrmCredix frmCredix = 
-                new FrmCredix(MontoReal, codMoneda, cuotaOriginal, strDocum);
+                new FrmCredix(MontoReal, codMoneda, cuotaOriginal, documento);
 
                 // The receipt line is added only when the authorisation dialog reports success.
                 // Closing it any other way leaves the receipt unchanged.
@@ -328,28 +327,28 @@ namespace RallaTor.Tienda.MainForms.Controls
             
             if(posPunto == -1)
             {
-                vFinal = pmonto.ToString() + "00";
+                vFinal = pmonto + "00";
             }
             else
             {
 
                 if (largoDesdePunto == 1)
                 {
-                    vFinal = pmonto.ToString().Remove(posPunto,1) + "00";
+                    vFinal = pmonto.Remove(posPunto,1) + "00";
 
                 }
                 else
                 {
                     if (largoDesdePunto == 2)
                     {
-                        vFinal = pmonto.ToString().Remove(posPunto,1) + "0";
+                        vFinal = pmonto.Remove(posPunto,1) + "0";
 
                     }
                     else
                     {
                         if (largoDesdePunto == 3)
                         {
-                            vFinal = pmonto.ToString().Remove(posPunto,1);
+                            vFinal = pmonto.Remove(posPunto,1);
                         }
                     }
                 }
@@ -368,8 +367,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             frmPayments frmPadre = ((frmPayments)this.FindForm());
 
             // beforePay returning -1 stops the registration, so no payment row is added.
-            decimal Balance = frmPadre.beforePay(pValue);
-            if (Balance == -1) return;
+            if (frmPadre.beforePay(pValue) == -1) return;
 
             #region Create WMS_PAGO DOCUMENTOS
             DsPDV.WMS_PAGO_DOCUMENTOSRow dr = frmPadre.DsRecibo.WMS_PAGO_DOCUMENTOS.NewWMS_PAGO_DOCUMENTOSRow();

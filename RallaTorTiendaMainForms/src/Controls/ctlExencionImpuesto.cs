@@ -127,7 +127,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             // MONEDA is left unset when no currency is given.
             if (pCurrency.HasValue)
             {
-                vNew.MONEDA = Convert.ToDecimal(pCurrency);
+                vNew.MONEDA = pCurrency.Value;
             }
             vNew.VALOR_MONEDA = pCurrencyValue;
             vNew.FECHA = DateTime.Now;

@@ -38,7 +38,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             // calling the business layer.
             if (!this.DesignMode)
             {
-                RallaTor.Utils.Helpers.Merge(RallaTor.GUI.CApp.bll.getTypedDataSet(this.dsPDV1.GetType(), this.dsPDV1.TDA_V_MONEDAS.TableName), (DataSet) this.dsPDV1);
+                RallaTor.Utils.Helpers.Merge(RallaTor.GUI.CApp.bll.getTypedDataSet(this.dsPDV1.GetType(), this.dsPDV1.TDA_V_MONEDAS.TableName), this.dsPDV1);
                 
                 this.rowMoneda.Properties.Value = CApp.bll.GetSingleValue("MonedaBase", "General");
             }
@@ -106,8 +106,6 @@ namespace RallaTor.Tienda.MainForms.Controls
             if (fp.beforePay(pValue) == -1) return;
             
             bool primer = true;
-
-            DsPDV.WMS_PAGO_DOCUMENTOSDataTable pagos = fp.DsRecibo.WMS_PAGO_DOCUMENTOS;
 
             // Column index 2 is read as the payment type. A type of 16 is what Points itself
             // writes, so finding one means a points line already exists and a second is refused.
