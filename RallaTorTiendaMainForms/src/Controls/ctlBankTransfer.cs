@@ -49,7 +49,7 @@ namespace RallaTor.Tienda.MainForms.Controls
                 Helpers.Merge(CApp.bll.getTypedDataSet(dsGeneral1.GetType(), dsGeneral1.CG_REF_CODES.TableName, pars), dsGeneral1);
                 Helpers.Merge(CApp.bll.getTypedDataSet(dsTienda1.GetType(), dsTienda1.TDA_V_MONEDAS.TableName), dsTienda1);
                 Helpers.Merge(CApp.bll.getTypedDataSet(dsTienda1.GetType(), dsTienda1.MEDIO_AUTORIZACION.TableName), dsTienda1);
-                // The default currency comes from the MonedaBase setting; Rate stays 1.0 until a
+                // The default currency comes from the MonedaBase statement; Rate stays 1.0 until a
                 // currency row is picked.
                 rowMoneda.Properties.Value = CApp.bll.GetSingleValue("MonedaBase", "General");
                 txtCheque.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;

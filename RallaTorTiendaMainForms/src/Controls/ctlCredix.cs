@@ -260,9 +260,9 @@ namespace RallaTor.Tienda.MainForms.Controls
             // nothing and adds nothing.
             CancelEventArgs e = new CancelEventArgs();
             if (BeforePayWithCredix != null) BeforePayWithCredix(sender, e);
-            // A zero or negative amount is rejected here.
             if (e.Cancel) return;
             #endregion
+            // A zero or negative amount is rejected here.
             if (pCurrencyValue <= 0)
             {
                 CApp.ShowMessage(CApp.TraducirPalabra("El monto a abonar debe ser mayor a cero"),
@@ -272,10 +272,10 @@ namespace RallaTor.Tienda.MainForms.Controls
             else
             {
                 
-                // The card is charged the smaller of the amount still owed (OriginalValue) and the
+                // The receipt line takes the smaller of the amount still owed (OriginalValue) and the
                 // entered amount in base currency. For example, with OriginalValue 100, an entered
-                // 60 and Rate 2, the entered amount is 120, so 100 is charged. When OriginalValue
-                // is null, the entered amount times Rate is used.
+                // 60 and Rate 2, the entered amount is 120, so the line is 100. When OriginalValue
+                // is null, the entered amount times Rate is used. The card is charged MontoReal.
                 decimal valorEnCredix = OriginalValue <pCurrencyValue * Rate && OriginalValue !=null  ? OriginalValue.Value : pCurrencyValue * Rate;
                 decimal valorModRecibo = pCurrencyValue * Rate;
                 string codMoneda = "188";

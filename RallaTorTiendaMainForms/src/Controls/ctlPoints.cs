@@ -53,7 +53,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         public void AgregarPago(object sender, decimal pCurrencyValue, decimal pPuntos,string ptarjeta)
         {
             // Any BeforePayWithPoints subscriber can set Cancel to stop the payment before
-            // validation. PayWithPoints is raised only after a line has been added.
+            // validation. PayWithPoints is raised after Points runs, also when it added no line.
             CancelEventArgs e = new CancelEventArgs();
             if (BeforePayWithPoints != null)
                 BeforePayWithPoints(sender, e);
