@@ -186,7 +186,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 // blank row never produces a receipt.
                 if (num != string.Empty && num != "DOCUMENTO")
                 {
-                    if (num2 == "01") this.CargarReporte2(num);
+                    if (num2 == "01") this.CargarReporteRecarga(num);
                     if (num2 == "02") this.CargarReporteBN(num);
                 }
             }
@@ -194,7 +194,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 
 
         #region "Agua"
-        private void Empresa()
+        private void CargarEmpresas()
         {
             try
             {
@@ -215,7 +215,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 CApp.ShowMessage(e.Message, "ERROR", true);
             }
         }
-        private void Convenios(String pcod_Empresa)
+        private void CargarConvenios(String pcod_Empresa)
         {
             try
             {
@@ -257,7 +257,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 CApp.ShowMessage(e.Message, "ERROR", true);
             }
         }
-        private void Llaves(String pcod_Empresa, String pCodConvenio)
+        private void CargarLlaves(String pcod_Empresa, String pCodConvenio)
         {
             try
             {
@@ -297,7 +297,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 CApp.ShowMessage(e.Message, "ERROR", true);
             }
         }
-        private void CPendientes(String Llaveacceso, String Llave, String pcod_Banco, String pcod_Empresa, String pCodConvenio, String pCodAgencia, String pCodCanal)
+        private void ConsultarPendientes(String Llaveacceso, String Llave, String pcod_Banco, String pcod_Empresa, String pCodConvenio, String pCodAgencia, String pCodCanal)
         {
 
             try
@@ -378,7 +378,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 this.panel3.Visible = true;
 
                 // Each click reloads the companies into the same combo.
-                Empresa();
+                CargarEmpresas();
             }
         }
         private void iCBoxAgua_Inst_SelectedIndexChanged(object sender, EventArgs e)
@@ -396,17 +396,17 @@ namespace RallaTor.Tienda.MainForms.Forms
                 cBoxAgua_Llave.DataSource = null;
             cBoxAgua_Llave.DataSource = null;
 
-            Convenios(varCEmpresa);
+            CargarConvenios(varCEmpresa);
             // Clearing after loading the agreements wipes the previous customer's key, name,
             // currency, amount and month so they are never shown against the new company.
-            Limpiar2();
+            LimpiarAgua();
 
         }
         private void iCBoxAgua_Conv_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Any change of agreement drops the loaded receipts and typed key before the new key
             // types are loaded.
-            Limpiar2();
+            LimpiarAgua();
             cBoxAgua_Llave.DataSource = null;
             // Clearing the agreement items sets the index to -1 and fires this handler, so the
             // guard keeps that case from reading an item.
@@ -414,7 +414,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             {
                 varCConvenio = ((ImageComboBoxItem)iCBoxAgua_Conv.Properties.Items[iCBoxAgua_Conv.SelectedIndex]).Value.ToString();
                 varConvenio = ((ImageComboBoxItem)iCBoxAgua_Conv.Properties.Items[iCBoxAgua_Conv.SelectedIndex]).Description.ToString();
-                Llaves(varCEmpresa, varCConvenio);
+                CargarLlaves(varCEmpresa, varCConvenio);
             }
         }
         private void mesICE(String fech)
@@ -478,7 +478,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // or agreement change, and the empty key type then ends in the query's general error message.
             varCLlave = Convert.ToString(this.cBoxAgua_Llave.SelectedValue);
 
-            CPendientes(txtLlave.Text, varCLlave, varCBanco, varCEmpresa, varCConvenio, varCAgencia, varCCanal);
+            ConsultarPendientes(txtLlave.Text, varCLlave, varCBanco, varCEmpresa, varCConvenio, varCAgencia, varCCanal);
 
             int row;
             string fech;
@@ -489,7 +489,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 row = selectedRowHandles[i];
 
                 // Only the grid's first row fills the amount and billing month, so a selection on
-                // any other row leaves both boxes as Limpiar2 or the previous query left them.
+                // any other row leaves both boxes as LimpiarAgua or the previous query left them.
                 if (this.gridView3.RowCount > 0 && this.gridView3.Columns.Count > 0 && row == 0)
                 {
                     txtmonto.Text = Convert.ToString(this.gridView3.GetRowCellValue(row, this.gridView3.Columns[3]));
@@ -548,7 +548,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 }
             }
         }
-        private void Limpiar2()
+        private void LimpiarAgua()
         {
             // This resets every field a pending-receipt query fills, plus the typed key, so a
             // later query starts from an empty screen.

@@ -169,7 +169,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             this.btnInforme.Size = new System.Drawing.Size(152, 44);
             this.btnInforme.TabIndex = 1;
             this.btnInforme.Text = "Recibos (Alt+R)";
-            this.btnInforme.Click += new System.EventHandler(this.btnReportes_Click);
+            this.btnInforme.Click += new System.EventHandler(this.btnInforme_Click);
 
             // 
             // btnArqRecarga

@@ -163,7 +163,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
                         // The form is cleared only when a reply arrived. After an exception the
                         // entered data stays on screen.
-                        Limpiar2();
+                        LimpiarAgua();
                     }
                     else
                     {
@@ -240,7 +240,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
                             }
 
-                            Limpiar2();
+                            LimpiarAgua();
                         }
                         else
                         {

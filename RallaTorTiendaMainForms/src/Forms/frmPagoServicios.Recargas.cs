@@ -193,7 +193,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
         #region "PRINTER"
         /// <summary>Copies of a document: two when it is on credit, otherwise one (EsDeCredito).</summary>
-        private static int EsDeCredito(long documento)
+        private static int CopiasDocumento(long documento)
         {
             QueryParams qp = new QueryParams();
             qp.AddReplaceParam("DOCUMENTO", documento.ToString());

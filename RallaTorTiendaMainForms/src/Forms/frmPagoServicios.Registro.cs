@@ -18,7 +18,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         #region "PRINTER"
         /// <summary>
         /// Prints a sale document. It reads the document-type settings, picks the print format from
-        /// the registry or from those settings, then prints once per copy returned by EsDeCredito.
+        /// the registry or from those settings, then prints once per copy returned by CopiasDocumento.
         /// </summary>
         public static void printInvoice(long documento)
         {
@@ -104,7 +104,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             {
                 // The copy count depends on the document. When it is zero, every loop below prints
                 // nothing.
-                copias = EsDeCredito(documento);
+                copias = CopiasDocumento(documento);
                 string impresora;
                 switch (formatoImpresion)
                 {
@@ -215,15 +215,15 @@ namespace RallaTor.Tienda.MainForms.Forms
             switch (oper)
             {
                 case "01":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 case "02":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 case "03":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 default:
@@ -258,7 +258,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
             CApp.bll.ExecuteSql("WMS_P_RECARGA_CELULAR", qpa, "PDV");
             // This overload prints a receipt for every operator.
-            CargarReporte2(documento.ToString());
+            CargarReporteRecarga(documento.ToString());
         }
         private void RegistroBD(Respuestavendertiempoairefmovil Resp, string total, string telef, string oper, string prov)
         {
@@ -282,7 +282,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             qpa.AddReplaceParam("pOperador", oper);
 
             CApp.bll.ExecuteSql("WMS_P_RECARGA_CELULAR", qpa, "PDV");
-            CargarReporte2(documento.ToString());
+            CargarReporteRecarga(documento.ToString());
         }
         /// <summary>
         /// Records a sale from an ISO message. Field 60 is split on commas, and its second item,
@@ -322,15 +322,15 @@ namespace RallaTor.Tienda.MainForms.Forms
             switch (oper)
             {
                 case "01":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 case "02":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 case "03":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 default:
@@ -390,19 +390,19 @@ namespace RallaTor.Tienda.MainForms.Forms
             switch (oper)
             {
                 case "01":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 case "02":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 case "04":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 case "05":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 default:
@@ -438,7 +438,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             switch (oper)
             {
                 case "01":
-                    CargarReporte2(documento.ToString());
+                    CargarReporteRecarga(documento.ToString());
                     break;
 
                 default:
@@ -712,7 +712,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             pnArea.Visible = true;
             pnCReportes.Visible = false;
         }
-        private void btnReportes_Click(object sender, EventArgs e)
+        private void btnInforme_Click(object sender, EventArgs e)
         {
             sbtnImprimir.Visible = true;
             btnRecargar.Enabled = false;

@@ -208,7 +208,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
         private void frmPagoServicios_Load(object sender, EventArgs e)
         {
-            Limpiar2();
+            LimpiarAgua();
             txteNumTel.Focus();
             LlenarParametros();
             btnTelefonia.PerformClick();
@@ -718,7 +718,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
         }
 
-        private void CargarReporte2(string doc)
+        private void CargarReporteRecarga(string doc)
         {
             // The invoice is printed before the print is recorded. doc must parse as a long, and
             // if parsing or printing throws, WMS_P_RECARGIMPRESIONES is not called.
