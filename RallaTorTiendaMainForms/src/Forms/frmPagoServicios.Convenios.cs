@@ -170,7 +170,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         private void sbtnImprimir_Click(object sender, EventArgs e)
         {
             int row;
-            string num, num2;
+            string documento, tipo;
             int[] selectedRowHandles = this.gridView1.GetSelectedRows();
 
             for (int i = 0; i < selectedRowHandles.Length; i++)
@@ -179,15 +179,15 @@ namespace RallaTor.Tienda.MainForms.Forms
 
                 // Column 5 holds the document number and column 7 the report kind; "01" and "02"
                 // each print with a different report and any other kind prints nothing.
-                num = Convert.ToString(this.gridView1.GetRowCellValue(row, this.gridView1.Columns[5]));
-                num2 = Convert.ToString(this.gridView1.GetRowCellValue(row, this.gridView1.Columns[7]));
+                documento = Convert.ToString(this.gridView1.GetRowCellValue(row, this.gridView1.Columns[5]));
+                tipo = Convert.ToString(this.gridView1.GetRowCellValue(row, this.gridView1.Columns[7]));
 
                 // Empty cells and the literal "DOCUMENTO" are skipped so a header-like row or
                 // blank row never produces a receipt.
-                if (num != string.Empty && num != "DOCUMENTO")
+                if (documento != string.Empty && documento != "DOCUMENTO")
                 {
-                    if (num2 == "01") this.CargarReporteRecarga(num);
-                    if (num2 == "02") this.CargarReporteBN(num);
+                    if (tipo == "01") this.CargarReporteRecarga(documento);
+                    if (tipo == "02") this.CargarReporteBN(documento);
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 CApp.ShowMessage(e.Message, "ERROR", true);
             }
         }
-        private void ConsultarPendientes(String Llaveacceso, String Llave, String pcod_Banco, String pcod_Empresa, String pCodConvenio, String pCodAgencia, String pCodCanal)
+        private void ConsultarPendientes(String Llaveacceso, String pTipoLlave, String pcod_Banco, String pcod_Empresa, String pCodConvenio, String pCodAgencia, String pCodCanal)
         {
 
             try
@@ -321,7 +321,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 conReq.nCodEmpresa = int.Parse(pcod_Empresa);
                 conReq.nCodAgencia = int.Parse(pCodAgencia);
                 conReq.strTipoCanal = pCodCanal;
-                conReq.nTipoLlave = int.Parse(Llave);
+                conReq.nTipoLlave = int.Parse(pTipoLlave);
                 conReq.strLlaveAcceso = Llaveacceso;
 
 
@@ -417,7 +417,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 CargarLlaves(varCEmpresa, varCConvenio);
             }
         }
-        private void mesICE(String fech)
+        private void mesICE(String periodo)
         {
             txtICEMES.Text = "";
             string mes = "";
@@ -428,7 +428,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 // The date is read as year in characters 0 to 3 and month in characters 4 to 5;
                 // for "202403" this shows "MARZO 2024". A string shorter than six characters
                 // throws, and a month outside 01 to 12 shows only the year.
-                switch (fech.Substring(4, 2))
+                switch (periodo.Substring(4, 2))
                 {
                     case "01":
                         // Each month name keeps a trailing space so the year can be appended
@@ -469,7 +469,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                         mes = "DICIEMBRE ";
                         break;
                 }
-                txtICEMES.Text = mes + fech.Substring(0, 4);
+                txtICEMES.Text = mes + periodo.Substring(0, 4);
             }
         }
         private void btnConsAgua_Click(object sender, EventArgs e)
@@ -481,7 +481,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             ConsultarPendientes(txtLlave.Text, varCLlave, varCBanco, varCEmpresa, varCConvenio, varCAgencia, varCCanal);
 
             int row;
-            string fech;
+            string periodo;
             int[] selectedRowHandles = this.gridView3.GetSelectedRows();
 
             for (int i = 0; i < selectedRowHandles.Length; i++)
@@ -494,8 +494,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                 {
                     txtmonto.Text = Convert.ToString(this.gridView3.GetRowCellValue(row, this.gridView3.Columns[3]));
 
-                    fech = Convert.ToString(this.gridView3.GetRowCellValue(row, this.gridView3.Columns[2]));
-                    mesICE(fech);
+                    periodo = Convert.ToString(this.gridView3.GetRowCellValue(row, this.gridView3.Columns[2]));
+                    mesICE(periodo);
                 }
             }
         }

@@ -101,10 +101,10 @@ namespace RallaTor.Tienda.MainForms.Forms
                         
                         // Exactly one payment type is sent (type "1", no bank, cheque or account),
                         // and it carries the whole amount.
-                        TiposPago[] arrTiposPago3 = new TiposPago[1];
-                        arrTiposPago3[0] = tiposPago;
+                        TiposPago[] arrTiposPago = new TiposPago[1];
+                        arrTiposPago[0] = tiposPago;
 
-                        request.arrTiposPago = arrTiposPago3;
+                        request.arrTiposPago = arrTiposPago;
                         
                         // These codes are parsed from the form's string fields on every payment. A
                         // non-numeric value throws FormatException before the bank is contacted,
@@ -148,10 +148,10 @@ namespace RallaTor.Tienda.MainForms.Forms
                         {
                             
                             // In colones the receipt total is the request amount unchanged.
-                            string totalseguro = request.nMontoTotal.ToString();
+                            string totalColones = request.nMontoTotal.ToString();
                             
                             RegistroBDBNResponse(response, request.nNumComprobante.ToString());
-                            RegistroBDBNServicios(response, totalseguro, varCEmpresa, request.nCodConvenio.ToString(), request.nNumComprobante.ToString());
+                            RegistroBDBNServicios(response, totalColones, varCEmpresa, request.nCodConvenio.ToString(), request.nNumComprobante.ToString());
                            
                         }
                         else
@@ -201,10 +201,10 @@ namespace RallaTor.Tienda.MainForms.Forms
 
                             }
 
-                            TiposPago[] arrTiposPago3 = new TiposPago[1];
-                            arrTiposPago3[0] = tiposPago;
+                            TiposPago[] arrTiposPago = new TiposPago[1];
+                            arrTiposPago[0] = tiposPago;
 
-                            request.arrTiposPago = arrTiposPago3;
+                            request.arrTiposPago = arrTiposPago;
 
                             request.nCodAgencia = int.Parse(varCAgencia);
                             request.nCodBanco = int.Parse(varCBanco);
@@ -225,12 +225,12 @@ namespace RallaTor.Tienda.MainForms.Forms
                                 // The receipt total is stored in local currency: the dollar amount
                                 // times the DOLAR rate. For example, 10 dollars at a rate of 540
                                 // gives 5400.
-                                decimal CAMBIO = Convert.ToDecimal(CApp.bll.GetSingleValue("DOLAR", "PDV"));
+                                decimal tipoCambio = Convert.ToDecimal(CApp.bll.GetSingleValue("DOLAR", "PDV"));
                                 
-                                string totaldola = Convert.ToString(request.nMontoTotal*CAMBIO);
+                                string totalColones = Convert.ToString(request.nMontoTotal*tipoCambio);
 
                                 RegistroBDBNResponse(response, request.nNumComprobante.ToString());
-                                RegistroBDBNServicios(response, totaldola, varCEmpresa, request.nCodConvenio.ToString(), request.nNumComprobante.ToString());
+                                RegistroBDBNServicios(response, totalColones, varCEmpresa, request.nCodConvenio.ToString(), request.nNumComprobante.ToString());
                                
                             }
                             else
@@ -315,16 +315,16 @@ namespace RallaTor.Tienda.MainForms.Forms
                 if (ds.Tables[0].Rows.Count > 0)
                 {
 
-                    Object[] DataRow = new object[5];
+                    Object[] datos = new object[5];
 
-                    DataRow = ds.Tables[0].Rows[0].ItemArray;
+                    datos = ds.Tables[0].Rows[0].ItemArray;
 
 
-                    imprimirDocumentoDOS(long.Parse(DataRow[0].ToString()),
-                     DataRow[1].ToString(),
-                     long.Parse(DataRow[2].ToString()),
-                     DataRow[3].ToString(),
-                     DataRow[4].ToString());
+                    imprimirDocumentoDOS(long.Parse(datos[0].ToString()),
+                     datos[1].ToString(),
+                     long.Parse(datos[2].ToString()),
+                     datos[3].ToString(),
+                     datos[4].ToString());
 
                     // The reprint procedure runs only after printing returned. Empty results show
                     // an error and skip it.
@@ -732,7 +732,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         /// SEC_DOCUMENTO, records till, user, shift, total, agreement and company, then prints it.
         /// Any reply code other than "00" only shows a message.
         /// </summary>
-        private void RegistroBDBNServicios(EjecutarPagoServicioRes Resp, string total, string oper, string prov, string numcomprob)
+        private void RegistroBDBNServicios(EjecutarPagoServicioRes Resp, string total, string empresa, string convenio, string numcomprob)
         {
             if (Resp.strCodRespuesta != "00")
             {
@@ -763,9 +763,9 @@ namespace RallaTor.Tienda.MainForms.Forms
                     transBNServ.AddReplaceParam("pIdTRans", numcomprob);
                 }
 
-                transBNServ.AddReplaceParam("pProveedor", prov);
+                transBNServ.AddReplaceParam("pProveedor", convenio);
 
-                transBNServ.AddReplaceParam("pOperador", oper);
+                transBNServ.AddReplaceParam("pOperador", empresa);
 
                 CApp.bll.ExecuteSql("WMS_P_RECIBOBNSERV", transBNServ, "PDV");
                 

@@ -18,7 +18,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         /// Alo Prepago: ICE and Full Movil through consultasocket, Tuyo through the Alo transaction
         /// service with the store's Alo user, entity and key. With no reply the sale is checked.
         /// </summary>
-        private void RecargarAlo(string codPrepago, string usuario, string sucursal, string compania, string tel, string monto, string canton, string prov, string dist)
+        private void RecargarAlo(string codPrepago, string usuario, string sucursal, string compania, string tel, string monto, string canton, string provincia, string dist)
         {
             string oper = Operador(compania);
             try
@@ -32,13 +32,13 @@ namespace RallaTor.Tienda.MainForms.Forms
                 bool aplicada;
                 if (compania == "ICE")
                 {
-                    Respuestavendertiempoaire Resp = new consultasocket().Vendertiempoaire(codPrepago, usuario, sucursal, compania, tel, monto, canton, prov, dist);
+                    Respuestavendertiempoaire Resp = new consultasocket().Vendertiempoaire(codPrepago, usuario, sucursal, compania, tel, monto, canton, provincia, dist);
                     aplicada = Resp.idtrans != null;
                     RegistroBD(Resp, monto, tel, oper, "01");
                 }
                 else if (compania == "FMOVIL")
                 {
-                    Respuestavendertiempoairefmovil Resp = new consultasocket().Vendertiempoairefmovil(codPrepago, usuario, sucursal, compania, tel, monto, canton, prov, dist);
+                    Respuestavendertiempoairefmovil Resp = new consultasocket().Vendertiempoairefmovil(codPrepago, usuario, sucursal, compania, tel, monto, canton, provincia, dist);
                     aplicada = Resp.idtrans != null;
                     RegistroBD(Resp, monto, tel, oper, "01");
                 }
@@ -122,7 +122,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
         }
 
-        private void RecargarQCarga(string codPrepago, string usuario, string sucursal, string compania, string tel, string monto, string canton, string prov, string dist)
+        private void RecargarQCarga(string codPrepago, string usuario, string sucursal, string compania, string tel, string monto, string canton, string provincia, string dist)
         {
             try
             {
@@ -132,7 +132,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                     BitacoraIntentosE(id, "Sin conexion con QuickCarga");
                     return;
                 }
-                WSQCARGA.RespuestaVentaTiempoAire Resp = new WSQCARGA.ws_consultasocket().VentaTiempoAire(codPrepago, usuario, sucursal, compania, tel, monto, canton, prov, dist);
+                WSQCARGA.RespuestaVentaTiempoAire Resp = new WSQCARGA.ws_consultasocket().VentaTiempoAire(codPrepago, usuario, sucursal, compania, tel, monto, canton, provincia, dist);
                 // With no transaction id RegistroBDQCarga logs the error itself.
                 RegistroBDQCarga(Resp, monto, tel, Operador(compania), "03");
                 if (Resp.idTrans != null) BitacoraIntentosC(id);
@@ -149,11 +149,11 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
         }
 
-        private void RecargarPagool(string codPrepago, string usuario, string sucursal, string compania, string tel, string monto, string canton, string prov, string dist)
+        private void RecargarPagool(string codPrepago, string usuario, string sucursal, string compania, string tel, string monto, string canton, string provincia, string dist)
         {
             try
             {
-                WSPAGOOL.VentaTiempoAire Resp = new WSPAGOOL.ws_pagool().VenderTiempoAire(codPrepago, usuario, sucursal, compania, tel, monto, canton, prov, dist);
+                WSPAGOOL.VentaTiempoAire Resp = new WSPAGOOL.ws_pagool().VenderTiempoAire(codPrepago, usuario, sucursal, compania, tel, monto, canton, provincia, dist);
                 RegistroBDPagool(Resp, monto, tel, Operador(compania), "04");
                 if (Resp.idTrans != null) BitacoraIntentosC(id);
                 else BitacoraIntentosE(id, "No se registro ninguna transacción Resp.idTrans == null");
@@ -235,8 +235,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             MensajeImpresion mensajeImp = new MensajeImpresion();
             imp.Conexion = CApp.bll.ConnectionString;
             RegistryKey regKeys = Registry.CurrentUser.OpenSubKey(@"Software\Telbefen\POS Retail 8.0.0\Impresoras\Ticket", false);
-            string Verificar = regKeys == null ? "" : Helpers.ObjToStr(regKeys.GetValue("Recibo", ""));
-            mensajeImp.Impresora = Verificar != string.Empty ? Verificar : impresora;
+            string impresoraRegistro = regKeys == null ? "" : Helpers.ObjToStr(regKeys.GetValue("Recibo", ""));
+            mensajeImp.Impresora = impresoraRegistro != string.Empty ? impresoraRegistro : impresora;
             mensajeImp.TipoFormato = TipoFormato.Documentos;
             mensajeImp.Llave1 = documento;
             mensajeImp.Copias = copias;

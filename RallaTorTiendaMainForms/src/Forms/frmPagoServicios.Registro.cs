@@ -581,7 +581,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             varCodQ = Para[9].ToString();
             varRangoQ = Para[10].ToString();
             varMinMov = Para[11].ToString();
-            VarMaxMov = Para[12].ToString();
+            varMaxMov = Para[12].ToString();
             varMinICE = Para[13].ToString();
             varMaxICE = Para[14].ToString();
             varMinFM = Para[15].ToString();

@@ -24,8 +24,8 @@ namespace RallaTor.Tienda.MainForms.Forms
         private void ConsultaPago(RallaTor.Tienda.cr.fi.altetec.wservices.EjecutarPagoServicioReq Req)
         {
             //Crear objeto de conexion
-            RallaTor.Tienda.cr.fi.altetec.wservices.Convenios Convenios = new RallaTor.Tienda.cr.fi.altetec.wservices.Convenios();
-            Convenios.Credentials = new System.Net.NetworkCredential("<usuario>", "<contrasena>");
+            RallaTor.Tienda.cr.fi.altetec.wservices.Convenios objBN = new RallaTor.Tienda.cr.fi.altetec.wservices.Convenios();
+            objBN.Credentials = new System.Net.NetworkCredential("<usuario>", "<contrasena>");
             RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionReq ConsultarTransReq = new RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionReq();
             RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionRes ConsultarTransRes = new RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionRes();
             // The query is dated with the local clock at the moment of reversal, not with the
@@ -41,7 +41,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             ConsultarTransReq.strTipoCanal = Req.strTipoCanal;
             ConsultarTransReq.nCodConvenio = Req.nCodConvenio;
 
-            ConsultarTransRes = Convenios.ConsultarTransaccion(ConsultarTransReq);
+            ConsultarTransRes = objBN.ConsultarTransaccion(ConsultarTransReq);
 
             // The request and response are written to fixed files and overwritten on every query,
             // so only the last transaction consulted is kept.
@@ -148,8 +148,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                 // Column 3 is the amount due and column 2 the key; selecting a row preloads the
                 // amount so the agreement rules in ValidaTPago start from the exact bill amount.
                 txtmonto.Text = Convert.ToString(gridView3.GetRowCellValue(e.FocusedRowHandle, gridView3.Columns[3]));
-                string Llave = Convert.ToString(gridView3.GetRowCellValue(e.FocusedRowHandle, gridView3.Columns[2]));
-                mesICE(Llave);
+                string periodo = Convert.ToString(gridView3.GetRowCellValue(e.FocusedRowHandle, gridView3.Columns[2]));
+                mesICE(periodo);
             }
 
         }
@@ -163,10 +163,10 @@ namespace RallaTor.Tienda.MainForms.Forms
         /// </summary>
         private bool ValidaTPago()
         {
-            bool Flag = false;
-            RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1 LConv = (RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1)Lconvenios[this.iCBoxAgua_Conv.SelectedIndex];
+            bool montoValido = false;
+            RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1 convenio = (RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1)Lconvenios[this.iCBoxAgua_Conv.SelectedIndex];
             int RowIndex;
-            switch (LConv.strTipoPago)
+            switch (convenio.strTipoPago)
             {
                 case "E":
                     foreach (int i in gridView3.GetSelectedRows())
@@ -175,18 +175,18 @@ namespace RallaTor.Tienda.MainForms.Forms
                         // Decimal.Parse throws on an empty or non-numeric amount box, so callers
                         // must have a number in txtmonto.
                         if (Decimal.Parse(txtmonto.Text) == Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[3]))))
-                            Flag = true;
+                            montoValido = true;
                     }
                     break;
                 case "C":
-                    Flag = true;
+                    montoValido = true;
                     break;
                 case "M":
                     foreach (int i in gridView3.GetSelectedRows())
                     {
                         RowIndex = i;
                         if (Decimal.Parse(txtmonto.Text) >= Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[3]))))
-                            Flag = true;
+                            montoValido = true;
                     }
                     break;
                 case "N":
@@ -194,11 +194,11 @@ namespace RallaTor.Tienda.MainForms.Forms
                     {
                         RowIndex = i;
                         if (Decimal.Parse(txtmonto.Text) <= Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[3]))))
-                            Flag = true;
+                            montoValido = true;
                     }
                     break;
             }
-            return Flag;
+            return montoValido;
         }
         /// <summary>
         /// When the agreement requires it ("S"), every selected bill must have the earliest due
@@ -207,33 +207,33 @@ namespace RallaTor.Tienda.MainForms.Forms
         /// </summary>
         private bool ValidaOAntiguedad()
         {
-            bool bRetVal = false;
-            DateTime FE;
-            RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1 LConv = (RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1)Lconvenios[this.iCBoxAgua_Conv.SelectedIndex];
-            switch (LConv.strValidarAntiguedad)
+            bool esMasAntiguo = false;
+            DateTime vencimiento;
+            RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1 convenio = (RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1)Lconvenios[this.iCBoxAgua_Conv.SelectedIndex];
+            switch (convenio.strValidarAntiguedad)
             {
                 case "S":
-                    bRetVal = true;
+                    esMasAntiguo = true;
                     foreach (int i in gridView3.GetSelectedRows())
                     {
                         int RowIndex = i;
-                        FE = Convert.ToDateTime(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[4])));
+                        vencimiento = Convert.ToDateTime(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[4])));
                         for (int j = 0; j < gridView3.RowCount; j++)
                         {
                             // Compares against all rows, not only selected ones, so an older
                             // unselected bill blocks the payment even when it is not being paid.
-                            DateTime FV = Convert.ToDateTime(Convert.ToString(gridView3.GetRowCellValue(j, gridView3.Columns[4])));
-                            if (FE > FV)
-                                bRetVal = false;
+                            DateTime vencimientoFila = Convert.ToDateTime(Convert.ToString(gridView3.GetRowCellValue(j, gridView3.Columns[4])));
+                            if (vencimiento > vencimientoFila)
+                                esMasAntiguo = false;
                         }
 
                     }
                     break;
                 case "N":
-                    bRetVal = true;
+                    esMasAntiguo = true;
                     break;
             }
-            return bRetVal;
+            return esMasAntiguo;
         }
 
         #endregion

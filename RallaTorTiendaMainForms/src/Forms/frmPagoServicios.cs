@@ -60,7 +60,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         /// QuickCarga. The ICE pair applies to ICE through both QuickCarga and Pago Online.
         /// </summary>
         private string varMinMov;
-        private string VarMaxMov;
+        private string varMaxMov;
         private string varMinICE;
         private string varMaxICE;
         private string varMinFM;
@@ -231,10 +231,10 @@ namespace RallaTor.Tienda.MainForms.Forms
 
         private void btnTeclado_Click(object sender, EventArgs e)
         {
-            object OfType = this.layoutControl1.FocusHelper.SelectedComponent;
+            object OfComponente = this.layoutControl1.FocusHelper.SelectedComponent;
             // This is an exact type comparison, so an item whose class derives from
             // LayoutControlItem is not accepted.
-            if (OfType.GetType() != typeof(LayoutControlItem))
+            if (OfComponente.GetType() != typeof(LayoutControlItem))
                 return;
             Control OfControl = ((LayoutControlItem)this.layoutControl1.FocusHelper.SelectedComponent).Control;
             FrmKeyboard OfFrmKeyboard = new FrmKeyboard();
@@ -504,7 +504,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                                         {
                                             float montoMov;
                                             if (float.TryParse(txteMonto.Text, out montoMov) && montoMov >= float.Parse(varMinMov)
-                                                && montoMov <= float.Parse(VarMaxMov))
+                                                && montoMov <= float.Parse(varMaxMov))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "05", "03");
                                                 RecargarQCarga(varCodQ, varUsrSist, "EKONO", "MOV", txteNumTel.Text,
