@@ -37,11 +37,11 @@ namespace RallaTor.Tienda.MainForms
                 // A printer named under the "Factura" value in this key overrides the report's own
                 // printer. With no key or an empty value, the report's printer is kept.
                 regKeys = regKeys.OpenSubKey(@"Software\Telbefen\POS Retail 8.0.0\Impresoras\Preimpresos", true);
-                string Verificar = "";
+                string impresoraRegistro = "";
                 if (regKeys != null)
-                    Verificar = Helpers.ObjToStr(regKeys.GetValue("Factura", ""));
-                if (Verificar != string.Empty)
-                    info.PrinterName = Verificar;
+                    impresoraRegistro = Helpers.ObjToStr(regKeys.GetValue("Factura", ""));
+                if (impresoraRegistro != string.Empty)
+                    info.PrinterName = impresoraRegistro;
                 XRBase preimpreso = new XRBase(info.BaseReport, info.CodeReport);
                 preimpreso.Parametros = info;
                 preimpreso.BllInstance = CApp.bll;
@@ -95,12 +95,12 @@ namespace RallaTor.Tienda.MainForms
             Impresion.MensajeImpresion mensajeImp = new MensajeImpresion();
             RegistryKey regKeys = Registry.CurrentUser;
             regKeys = regKeys.OpenSubKey(@"Software\Telbefen\POS Retail 8.0.0\Impresoras\Ticket", true);
-            string Verificar = "";
+            string impresoraRegistro = "";
             imp.Conexion = CApp.bll.ConnectionString;
             if (regKeys != null)
-                Verificar = Helpers.ObjToStr(regKeys.GetValue("Nota de Credito", ""));
-            if (Verificar != string.Empty)
-                mensajeImp.Impresora = Verificar;
+                impresoraRegistro = Helpers.ObjToStr(regKeys.GetValue("Nota de Credito", ""));
+            if (impresoraRegistro != string.Empty)
+                mensajeImp.Impresora = impresoraRegistro;
             else
                 mensajeImp.Impresora = impresora;
             mensajeImp.TipoFormato = TipoFormato.Documentos;
@@ -217,10 +217,10 @@ namespace RallaTor.Tienda.MainForms
                                 Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
                                 // The registry value wins. Only when it is null is RV_MPCC02 from
                                 // the first VOO domain row used.
-                                string RutaImpr = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
+                                string formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                 qp = new QueryParams();
                                 qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
-                                qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                 qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                 CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
                                 Thread.Sleep(3000);
@@ -246,11 +246,11 @@ namespace RallaTor.Tienda.MainForms
                                 qp.AddReplaceParam("RV_DOMAIN", "DOCUMENTOS TIENDA' AND RV_LOW_VALUE = 'VOC");
                                 refcode = new CgRefCodes();
                                 Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
-                                RutaImpr = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
+                                formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                 // qp is not recreated here, so it still carries RV_DOMAIN from the
                                 // lookup above when the procedure runs.
                                 qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
-                                qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                 qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                 qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                 Thread.Sleep(2000);
@@ -267,10 +267,10 @@ namespace RallaTor.Tienda.MainForms
                                 qp.AddReplaceParam("RV_DOMAIN", "DOCUMENTOS TIENDA' AND RV_LOW_VALUE = 'VOO");
                                 CgRefCodes refcode = new CgRefCodes();
                                 Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
-                                string RutaImpr = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
+                                string formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                 qp = new QueryParams();
                                 qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
-                                qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                 qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                 qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                 CApp.bll.ExecuteSql("GENERAR_IMPRESIONVOF", qp, "PDV");
@@ -308,7 +308,7 @@ namespace RallaTor.Tienda.MainForms
                                 qp.AddReplaceParam("RV_DOMAIN", "DOCUMENTOS TIENDA' AND RV_LOW_VALUE = 'VOO");
                                 CgRefCodes refcode = new CgRefCodes();
                                 Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
-                                string RutaImpr = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
+                                string formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                 // HCV is also read on every pass, and each card prints its own
                                 // voucher file before anything else.
                                 string ComImpresVOO = ((Helpers.Nvl(CApp.GetParam("HCV"), ""))).ToString();
@@ -320,7 +320,7 @@ namespace RallaTor.Tienda.MainForms
                                         param = lId_tr_tarj[i].ToString() + ".txt ";
                                     startInfo.Arguments = param;
                                     qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                    qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                    qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                     qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                     CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
                                     Thread.Sleep(3000);
@@ -347,9 +347,9 @@ namespace RallaTor.Tienda.MainForms
                                         qp.AddReplaceParam("RV_DOMAIN", "DOCUMENTOS TIENDA' AND RV_LOW_VALUE = 'VOC");
                                         refcode = new CgRefCodes();
                                         Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
-                                        RutaImpr = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
+                                        formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                         qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                         qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                         Thread.Sleep(3000);
@@ -380,9 +380,9 @@ namespace RallaTor.Tienda.MainForms
                                         qp.AddReplaceParam("RV_DOMAIN", "DOCUMENTOS TIENDA' AND RV_LOW_VALUE = 'VOC");
                                         refcode = new CgRefCodes();
                                         Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
-                                        RutaImpr = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
+                                        formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                         qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                         CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
                                         Thread.Sleep(2000);
@@ -399,7 +399,7 @@ namespace RallaTor.Tienda.MainForms
                                     {
                                         //Unicamente para la primera galeta 
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                         qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                         qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                         CApp.bll.ExecuteSql("GENERAR_IMPRESIONVOF", qp, "PDV");
@@ -415,7 +415,7 @@ namespace RallaTor.Tienda.MainForms
                                             param = lId_tr_tarj[i].ToString() + ".txt ";
                                         startInfo.Arguments = param;
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", RutaImpr.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
                                         qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
                                         Thread.Sleep(2000);
                                         CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
@@ -579,14 +579,14 @@ namespace RallaTor.Tienda.MainForms
         private void sbtnVouchers_Click(object sender, EventArgs e)
         {
             // "A" is the mode passed to the bank voucher dialog, which opens modally.
-            RallaTor.Tienda.MainForms.Forms.FrmBCROpcs VentatarjetaB = new RallaTor.Tienda.MainForms.Forms.FrmBCROpcs("A");
-            VentatarjetaB.ShowDialog();
+            RallaTor.Tienda.MainForms.Forms.FrmBCROpcs vouchersBCR = new RallaTor.Tienda.MainForms.Forms.FrmBCROpcs("A");
+            vouchersBCR.ShowDialog();
         }
         private void sBtnCredix_Click(object sender, EventArgs e)
         {
             // "A" is the mode passed to the credit-card voucher dialog, which opens modally.
-            RallaTor.Tienda.MainForms.Forms.Credix.FrmAnulrCdx VentaCredix = new RallaTor.Tienda.MainForms.Forms.Credix.FrmAnulrCdx("A");
-            VentaCredix.ShowDialog();
+            RallaTor.Tienda.MainForms.Forms.Credix.FrmAnulrCdx anulacionCredix = new RallaTor.Tienda.MainForms.Forms.Credix.FrmAnulrCdx("A");
+            anulacionCredix.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
