@@ -81,7 +81,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
                                         // missing, nothing happens.
                                         if (CApp.ValidateAccess("AFI_TEL", "AFILIACION SIN TELEFONO"))
                                         {
-                                                Afilicion();
+                                                Afiliar();
                                         }
                                                 
                                     }
@@ -96,7 +96,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
                                     }
                                     else
                                     {
-                                        Afilicion();
+                                        Afiliar();
                                     }
                                 }
                             }
@@ -121,7 +121,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
                         }
                         else
                         {
-                            Afilicion();
+                            Afiliar();
                         }
                     }
                 }
@@ -329,7 +329,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
         /// Enrolls a new customer with the service. The customer is saved locally only after the
         /// service confirms with code "10".
         /// </summary>
-        private void Afilicion()
+        private void Afiliar()
         {
 
             // The email and card number are trimmed in place before the request is built, so the
