@@ -25,7 +25,6 @@ namespace RallaTor.Tienda.MainForms.Forms
         private void iCBoxServ_SelectedIndexChanged(object sender, EventArgs e)
         {
             iCBoxProveedor.Properties.Items.Clear();
-            DataRow dRow;
             ImageComboBoxItem cbItem;
             // The selected item's value is the service code that picks which provider rows are
             // listed; with no selection the index is -1 and the lookup throws.
@@ -33,9 +32,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             switch (ser)
             {
                 case "01"://ICE
-                    foreach (DataRow row_ in dsP.Tables[0].Rows)
+                    foreach (DataRow dRow in dsP.Tables[0].Rows)
                     {
-                        dRow = row_;
                         // Column 3 of the provider table holds the group tag, column 1 the
                         // provider code and column 0 the display name; only codes 01 to 03, and 04
                         // for this service, are added, each with a fixed image index, and any
@@ -65,9 +63,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                     }
                     break;
                 case "02"://FULL
-                    foreach (DataRow row_ in dsP.Tables[0].Rows)
+                    foreach (DataRow dRow in dsP.Tables[0].Rows)
                     {
-                        dRow = row_;
                         if (dRow[3].ToString() == "PROV_FULL")
                         {
                             switch (Convert.ToString(dRow[1]))
@@ -89,9 +86,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                     }
                     break;
                 case "03"://TuYo
-                    foreach (DataRow row_ in dsP.Tables[0].Rows)
+                    foreach (DataRow dRow in dsP.Tables[0].Rows)
                     {
-                        dRow = row_;
                         if (dRow[3].ToString() == "PROV_TUYO")
                         {
                             switch (Convert.ToString(dRow[1]))
@@ -113,9 +109,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                     }
                     break;
                 case "04"://Claro
-                    foreach (DataRow row_ in dsP.Tables[0].Rows)
+                    foreach (DataRow dRow in dsP.Tables[0].Rows)
                     {
-                        dRow = row_;
                         if (dRow[3].ToString() == "PROV_CLARO")
                         {
                             switch (Convert.ToString(dRow[1]))
@@ -137,9 +132,8 @@ namespace RallaTor.Tienda.MainForms.Forms
                     }
                     break;
                 case "05"://Movistar
-                    foreach (DataRow row_ in dsP.Tables[0].Rows)
+                    foreach (DataRow dRow in dsP.Tables[0].Rows)
                     {
-                        dRow = row_;
                         if (dRow[3].ToString() == "PROV_MOVISTAR")
                         {
                             switch (Convert.ToString(dRow[1]))
@@ -387,7 +381,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             // Value is the company code sent to the agreement and key lookups, and Description is
             // the company name kept for display.
             varCEmpresa = ((ImageComboBoxItem)iCBoxAgua_Inst.Properties.Items[iCBoxAgua_Inst.SelectedIndex]).Value.ToString();
-            varInstit = ((ImageComboBoxItem)iCBoxAgua_Inst.Properties.Items[iCBoxAgua_Inst.SelectedIndex]).Description.ToString();
+            varInstit = ((ImageComboBoxItem)iCBoxAgua_Inst.Properties.Items[iCBoxAgua_Inst.SelectedIndex]).Description;
             iCBoxAgua_Conv.Properties.Items.Clear();
             iCBoxAgua_Conv.SelectedIndex = -1;
             // The key combo is unbound so stale key types from the old agreement cannot be used
@@ -413,7 +407,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             if (iCBoxAgua_Conv.SelectedIndex >= 0)
             {
                 varCConvenio = ((ImageComboBoxItem)iCBoxAgua_Conv.Properties.Items[iCBoxAgua_Conv.SelectedIndex]).Value.ToString();
-                varConvenio = ((ImageComboBoxItem)iCBoxAgua_Conv.Properties.Items[iCBoxAgua_Conv.SelectedIndex]).Description.ToString();
+                varConvenio = ((ImageComboBoxItem)iCBoxAgua_Conv.Properties.Items[iCBoxAgua_Conv.SelectedIndex]).Description;
                 CargarLlaves(varCEmpresa, varCConvenio);
             }
         }

@@ -356,7 +356,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                     
             if (EPServReq.nNumComprobante.ToString() == "")
             {
-                arqServicioRequest.AddReplaceParam("pNNUMCOMPROBANTE", DBNull.Value.ToString().ToString());
+                arqServicioRequest.AddReplaceParam("pNNUMCOMPROBANTE", DBNull.Value.ToString());
             }
             else
             {
@@ -365,7 +365,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
             if (EPServReq.nCodBanco.ToString() == "")
             {
-                arqServicioRequest.AddReplaceParam("pNCODBANCO", DBNull.Value.ToString().ToString());
+                arqServicioRequest.AddReplaceParam("pNCODBANCO", DBNull.Value.ToString());
             }
             else
             {
@@ -374,7 +374,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                         
             if (EPServReq.nCodAgencia.ToString() == "")
             {
-                arqServicioRequest.AddReplaceParam("pNCODAGENCIA", DBNull.Value.ToString().ToString());
+                arqServicioRequest.AddReplaceParam("pNCODAGENCIA", DBNull.Value.ToString());
             }
             else
             {
@@ -383,7 +383,7 @@ namespace RallaTor.Tienda.MainForms.Forms
 
             if (EPServReq.strTipoCanal == "")
             {
-                arqServicioRequest.AddReplaceParam("pSTRTIPOCANAL", DBNull.Value.ToString().ToString());
+                arqServicioRequest.AddReplaceParam("pSTRTIPOCANAL", DBNull.Value.ToString());
             }
             else
             {
@@ -490,7 +490,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             }
 
             if (cliente == "") {
-                arqServicioRequest.AddReplaceParam("pCLIENTE", DBNull.Value.ToString().ToString());
+                arqServicioRequest.AddReplaceParam("pCLIENTE", DBNull.Value.ToString());
             } else {
             arqServicioRequest.AddReplaceParam("pCLIENTE", cliente);
             }

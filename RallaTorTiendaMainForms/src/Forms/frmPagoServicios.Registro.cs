@@ -291,10 +291,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         private void RegistroBDPN(ISOMsg Resp, string total, string telef, string oper, string prov, DateTime fecha)
         {
             long documento = Convert.ToInt64(CApp.bll.GetSingleValue("SEC_DOCUMENTO", "PDV"));
-            String s1 = Resp.getString(60);
-
-            String s2 = s1;
-            String[] word = s2.Split(',');
+            String[] word = Resp.getString(60).Split(',');
             // float.Parse follows the current culture. A field 60 with no comma makes word[1]
             // throw before anything is written.
             float Comision = float.Parse(word[1])/100;
@@ -370,8 +367,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 return;
             }
             long documento = Convert.ToInt64(CApp.bll.GetSingleValue("SEC_DOCUMENTO", "PDV"));
-            // The commission has commas turned into dots here. The second Replace below leaves it
-            // unchanged.
+            // The commission has commas turned into dots here.
             String Com = Resp.comision.Replace(',', '.');
             QueryParams qpa = new QueryParams();
             qpa.AddReplaceParam("pDocumento", documento.ToString());
@@ -379,7 +375,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             qpa.AddReplaceParam("pUsuario", CApp.usuario);
             qpa.AddReplaceParam("pTotal", total);
             qpa.AddReplaceParam("pJornada", Program.Jornada.ToString());
-            qpa.AddReplaceParam("pComision", Com.Replace(',', '.'));
+            qpa.AddReplaceParam("pComision", Com);
             qpa.AddReplaceParam("pIdTRans", Resp.idTrans);
             qpa.AddReplaceParam("pTelefono", telef);
             qpa.AddReplaceParam("pProveedor", prov);
@@ -428,7 +424,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             qpa.AddReplaceParam("pUsuario", CApp.usuario);
             qpa.AddReplaceParam("pTotal", total);
             qpa.AddReplaceParam("pJornada", Program.Jornada.ToString());
-            qpa.AddReplaceParam("pComision", Com.Replace(',', '.'));
+            qpa.AddReplaceParam("pComision", Com);
             qpa.AddReplaceParam("pIdTRans", Resp.idTrans);
             qpa.AddReplaceParam("pTelefono", telef);
             qpa.AddReplaceParam("pProveedor", prov);
@@ -454,8 +450,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         {
             try
             {
-                bool Conexion = HayConexion();
-                if(Conexion == false)
+                if (!HayConexion())
                 {
                     CApp.ShowMessage("No hay Conexion con el Servidor de Alo Prepago en este Momento", "ERROR", true);
                     return;
@@ -490,8 +485,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         {
             try
             {
-                bool Conexion = HayConexionPN();
-                if (Conexion == false)
+                if (!HayConexionPN())
                 {
                     CApp.ShowMessage("No hay Conexion con el Servidor de Puntos Naranja en este Momento", "ERROR", true);
                     return;

@@ -165,16 +165,14 @@ namespace RallaTor.Tienda.MainForms.Forms
         {
             bool montoValido = false;
             RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1 convenio = (RallaTor.Tienda.cr.fi.altetec.wservices.Convenios1)Lconvenios[this.iCBoxAgua_Conv.SelectedIndex];
-            int RowIndex;
             switch (convenio.strTipoPago)
             {
                 case "E":
                     foreach (int i in gridView3.GetSelectedRows())
                     {
-                        RowIndex = i;
                         // Decimal.Parse throws on an empty or non-numeric amount box, so callers
                         // must have a number in txtmonto.
-                        if (Decimal.Parse(txtmonto.Text) == Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[3]))))
+                        if (Decimal.Parse(txtmonto.Text) == Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(i, gridView3.Columns[3]))))
                             montoValido = true;
                     }
                     break;
@@ -184,16 +182,14 @@ namespace RallaTor.Tienda.MainForms.Forms
                 case "M":
                     foreach (int i in gridView3.GetSelectedRows())
                     {
-                        RowIndex = i;
-                        if (Decimal.Parse(txtmonto.Text) >= Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[3]))))
+                        if (Decimal.Parse(txtmonto.Text) >= Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(i, gridView3.Columns[3]))))
                             montoValido = true;
                     }
                     break;
                 case "N":
                     foreach (int i in gridView3.GetSelectedRows())
                     {
-                        RowIndex = i;
-                        if (Decimal.Parse(txtmonto.Text) <= Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[3]))))
+                        if (Decimal.Parse(txtmonto.Text) <= Decimal.Parse(Convert.ToString(gridView3.GetRowCellValue(i, gridView3.Columns[3]))))
                             montoValido = true;
                     }
                     break;
@@ -216,8 +212,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                     esMasAntiguo = true;
                     foreach (int i in gridView3.GetSelectedRows())
                     {
-                        int RowIndex = i;
-                        vencimiento = Convert.ToDateTime(Convert.ToString(gridView3.GetRowCellValue(RowIndex, gridView3.Columns[4])));
+                        vencimiento = Convert.ToDateTime(Convert.ToString(gridView3.GetRowCellValue(i, gridView3.Columns[4])));
                         for (int j = 0; j < gridView3.RowCount; j++)
                         {
                             // Compares against all rows, not only selected ones, so an older
@@ -270,9 +265,8 @@ namespace RallaTor.Tienda.MainForms.Forms
             // time.
             foreach (int i in gridView4.GetSelectedRows())
             {
-                int RowIndex = i;
                 RallaTor.Utils.QueryParams qp = new QueryParams();
-                qp.AddReplaceParam("pCOMPR", Convert.ToString(gridView4.GetRowCellValue(RowIndex, gridView4.Columns[3])));
+                qp.AddReplaceParam("pCOMPR", Convert.ToString(gridView4.GetRowCellValue(i, gridView4.Columns[3])));
                 DataSet DSq = CApp.bll.getDataSet("PDV", "REQ_X_COMPR", qp);
                 foreach (DataRow dr in DSq.Tables[0].Rows)
                 {
