@@ -143,11 +143,10 @@ namespace RallaTor.Tienda.MainForms
                 }
                 else
                 {
-                    long doc = documento;
                     if (prefijo != "")
-                        param = prefijo + doc + ".txt ";
+                        param = prefijo + documento + ".txt ";
                     else
-                        param = doc + ".txt ";
+                        param = documento + ".txt ";
                     startInfo.Arguments = param;
                 }
 
@@ -168,7 +167,7 @@ namespace RallaTor.Tienda.MainForms
                     {
                         qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                         qp.AddReplaceParam("FORMATO", formato.ToString());
-                        qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                        qp.AddReplaceParam("USUARIO", CApp.usuario);
                         // The database procedure writes the text file that the batch file then
                         // prints. The sleep gives it time to finish before the batch runs.
                         CApp.bll.ExecuteSql("GENERAR_IMPRESION_POS", qp, "PDV");
@@ -183,7 +182,7 @@ namespace RallaTor.Tienda.MainForms
                         {
                             qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                             qp.AddReplaceParam("FORMATO", formato.ToString());
-                            qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                            qp.AddReplaceParam("USUARIO", CApp.usuario);
                             qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
                             CApp.bll.ExecuteSql("GENERAR_IMPRESION_POSV", qp, "PDV");
                             Thread.Sleep(2000);
@@ -220,8 +219,8 @@ namespace RallaTor.Tienda.MainForms
                                 string formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                 qp = new QueryParams();
                                 qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
-                                qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                qp.AddReplaceParam("USUARIO", CApp.usuario);
                                 CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
                                 Thread.Sleep(3000);
                                 Process.Start(startInfo);
@@ -250,8 +249,8 @@ namespace RallaTor.Tienda.MainForms
                                 // qp is not recreated here, so it still carries RV_DOMAIN from the
                                 // lookup above when the procedure runs.
                                 qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
-                                qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                qp.AddReplaceParam("USUARIO", CApp.usuario);
                                 qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                 Thread.Sleep(2000);
                                 CApp.bll.ExecuteSql("GENERAR_IMPRESIONVOF", qp, "PDV");
@@ -270,8 +269,8 @@ namespace RallaTor.Tienda.MainForms
                                 string formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                 qp = new QueryParams();
                                 qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
-                                qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                qp.AddReplaceParam("USUARIO", CApp.usuario);
                                 qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                 CApp.bll.ExecuteSql("GENERAR_IMPRESIONVOF", qp, "PDV");
                                 Thread.Sleep(3000);
@@ -284,7 +283,7 @@ namespace RallaTor.Tienda.MainForms
                             // first card id. Each card is then handled in the loop.
                             qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                             qp.AddReplaceParam("FORMATO", formato.ToString());
-                            qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                            qp.AddReplaceParam("USUARIO", CApp.usuario);
                             qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[0].ToString());
                             CApp.bll.ExecuteSql("GENERAR_IMPRESION_POSV", qp, "PDV");
                             Thread.Sleep(2000);
@@ -320,8 +319,8 @@ namespace RallaTor.Tienda.MainForms
                                         param = lId_tr_tarj[i].ToString() + ".txt ";
                                     startInfo.Arguments = param;
                                     qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                    qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                    qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                    qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                    qp.AddReplaceParam("USUARIO", CApp.usuario);
                                     CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
                                     Thread.Sleep(3000);
                                     Process.Start(startInfo);
@@ -349,8 +348,8 @@ namespace RallaTor.Tienda.MainForms
                                         Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
                                         formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                        qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                        qp.AddReplaceParam("USUARIO", CApp.usuario);
                                         qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                         Thread.Sleep(3000);
                                         CApp.bll.ExecuteSql("GENERAR_IMPRESIONVOF", qp, "PDV");
@@ -382,8 +381,8 @@ namespace RallaTor.Tienda.MainForms
                                         Helpers.Merge(CApp.bll.getTypedDataSet(refcode.GetType(), refcode.DOMAINS.TableName, qp), refcode);
                                         formatoVoucher = ((Helpers.Nvl(Valor, refcode.DOMAINS[0].RV_MPCC02))).ToString();
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                        qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                        qp.AddReplaceParam("USUARIO", CApp.usuario);
                                         CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
                                         Thread.Sleep(2000);
                                         Process.Start(startInfo);
@@ -399,8 +398,8 @@ namespace RallaTor.Tienda.MainForms
                                     {
                                         //Unicamente para la primera galeta 
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                        qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                        qp.AddReplaceParam("USUARIO", CApp.usuario);
                                         qp.AddReplaceParam("DOCUMENTO", documento.ToString());
                                         CApp.bll.ExecuteSql("GENERAR_IMPRESIONVOF", qp, "PDV");
                                         Thread.Sleep(3000);
@@ -415,8 +414,8 @@ namespace RallaTor.Tienda.MainForms
                                             param = lId_tr_tarj[i].ToString() + ".txt ";
                                         startInfo.Arguments = param;
                                         qp.AddReplaceParam("ID_TR_TARJ", lId_tr_tarj[i].ToString());
-                                        qp.AddReplaceParam("FORMATO", formatoVoucher.ToString());
-                                        qp.AddReplaceParam("USUARIO", CApp.usuario.ToString());
+                                        qp.AddReplaceParam("FORMATO", formatoVoucher);
+                                        qp.AddReplaceParam("USUARIO", CApp.usuario);
                                         Thread.Sleep(2000);
                                         CApp.bll.ExecuteSql("WMS_P_GENERAR_IMPRVO", qp, "PDV");
                                         Thread.Sleep(2000);
@@ -555,8 +554,7 @@ namespace RallaTor.Tienda.MainForms
                                         {
                                             // The amount is shown as the text returned, with no
                                             // formatting applied.
-                                            string valor1 = CApp.bll.GetSingleValue("MontoTrans", qp, "PDV").ToString();
-                                            this.txteMonto.Text = valor1;
+                                            this.txteMonto.Text = CApp.bll.GetSingleValue("MontoTrans", qp, "PDV").ToString();
                                         }
                                 }
                             }

@@ -220,8 +220,7 @@ namespace RallaTor.Tienda.MainForms
                                 QueryParams OptenerNC = new QueryParams();
                                 OptenerNC.AddReplaceParam("DOCUMENTO", dsPDV1.TDA_DETALLE_PEDIDO[0].DOCUMENTO.ToString());
                                 Int64 lngDocumento = Helpers.ObjToInt64(CApp.bll.GetSingleValue("OBTIENE_NC_GENERADA", OptenerNC, "PDV"));
-                                String Type = Helpers.Nvl(null, "NC").ToString();
-                                printDocument(lngDocumento, Type);
+                                printDocument(lngDocumento, "NC");
                                 printDocument(lngDocumento, "CP");
                                 QueryParams lsPDoc = new QueryParams();
                                 lsPDoc.AddReplaceParam("pDocumento", dsPDV1.TDA_DETALLE_PEDIDO[0].DOCUMENTO.ToString());
@@ -256,7 +255,7 @@ namespace RallaTor.Tienda.MainForms
                     }
                     else
                         if (strmsgQuery != "")
-                            CApp.ShowMessage(strmsgQuery.ToString(), "Anulación de Documentos", true);
+                            CApp.ShowMessage(strmsgQuery, "Anulación de Documentos", true);
                         else
                         {
                             QueryParams lsPFactura = new QueryParams();
@@ -280,8 +279,7 @@ namespace RallaTor.Tienda.MainForms
                                 QueryParams OptenerNC = new QueryParams();
                                 OptenerNC.AddReplaceParam("DOCUMENTO", dsPDV1.TDA_DETALLE_PEDIDO[0].DOCUMENTO.ToString());
                                 Int64 lngDocumento = Helpers.ObjToInt64(CApp.bll.GetSingleValue("OBTIENE_NC_GENERADA", OptenerNC, "PDV"));
-                                String Type = Helpers.Nvl(null, "NC").ToString();
-                                printDocument(lngDocumento, Type);
+                                printDocument(lngDocumento, "NC");
                                 printDocument(lngDocumento, "CP");
                                 QueryParams lsPDoc = new QueryParams();
                                 lsPDoc.AddReplaceParam("pDocumento", dsPDV1.TDA_DETALLE_PEDIDO[0].DOCUMENTO.ToString());
@@ -404,8 +402,7 @@ namespace RallaTor.Tienda.MainForms
                                                     CApp.ShowMessage("La transacción ya fue cerrada", "Anulación de Documentos", true);
                                                 else
                                                 {
-                                                    string sMonto = CApp.bll.GetSingleValue("MontoTrans", ActualizarDoc, "PDV").ToString();
-                                                    txteMonto.Text = sMonto;
+                                                    txteMonto.Text = CApp.bll.GetSingleValue("MontoTrans", ActualizarDoc, "PDV").ToString();
                                                     if (CApp.ValidateAccess("AnulacionTrans", "Anulación de pagos con tarjeta"))
                                                     {
                                                         string Sup = "";
@@ -566,12 +563,11 @@ namespace RallaTor.Tienda.MainForms
                                                                     CApp.bll.ExecuteSql("Fin_Log_Tarjetas", ActualizarDoc, "PDV");
                                                                     Exito = true;
 
-                                                                    object g_Ticket = null;
                                                                     ActualizarDoc = new QueryParams();
                                                                     ActualizarDoc.AddReplaceParam("RV_DOMAIN", "DOCUMENTOS TIENDA' AND RV_LOW_VALUE = 'VOO");
                                                                     CgRefCodes dss = new CgRefCodes();
                                                                     Helpers.Merge(CApp.bll.getTypedDataSet(dss.GetType(), dss.DOMAINS.TableName, ActualizarDoc), dss);
-                                                                    string strVoo = Helpers.Nvl(g_Ticket, dss.DOMAINS[0].RV_MPCC02).ToString();
+                                                                    string strVoo = dss.DOMAINS[0].RV_MPCC02;
                                                                     imprimirVoucher(Convert.ToInt64(idtransatarjeta), "", Convert.ToInt64(strVoo));
                                                                 }
                                                                 else
