@@ -181,11 +181,11 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
             {
                 // Any status other than "10" leaves the previous totals on screen and logs the raw
                 // reply together with the request that produced it.
-                if (varRes[3].ToString() == "10")
+                if (varRes[3] == "10")
                 {
-                    txtPtsAcumul.Text = varRes[0].ToString();
-                    txtPtsRedim.Text = varRes[1].ToString();
-                    txtPtsDisp.Text = varRes[2].ToString();
+                    txtPtsAcumul.Text = varRes[0];
+                    txtPtsRedim.Text = varRes[1];
+                    txtPtsDisp.Text = varRes[2];
                 }
                 else
                 {
@@ -248,19 +248,19 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
                     // is used. Indices are fixed positions in the reply and are not in screen
                     // order: phone 1 comes from 8 and phone 2 from 7, district from 9 before
                     // province 10 and canton 11. Positions 6, 13 and 15 are not read.
-                    txtmnombre.Text = varRes[1].ToString().Split('=').GetValue(1).ToString();
-                    txtMApellido1.Text = varRes[2].ToString().Split('=').GetValue(1).ToString();
-                    txtMApellido2.Text = varRes[3].ToString().Split('=').GetValue(1).ToString();
-                    dTPMFecha.Text = varRes[4].ToString().Split('=').GetValue(1).ToString();
-                    txtMCorreo.Text = varRes[5].ToString().Split('=').GetValue(1).ToString();
-                    mTxtMTelef1.Text = varRes[8].ToString().Split('=').GetValue(1).ToString();
-                    mTxtMTelef2.Text = varRes[7].ToString().Split('=').GetValue(1).ToString();
-                    cBxMProvincia.Text = varRes[10].ToString().Split('=').GetValue(1).ToString();
-                    cBoxMCanton.Text = varRes[11].ToString().Split('=').GetValue(1).ToString();
-                    cBoxMDistrito.Text = varRes[9].ToString().Split('=').GetValue(1).ToString();
-                    cbxMGenero.Text = varRes[12].ToString().Split('=').GetValue(1).ToString();
-                    txtMCed.Text = varRes[14].ToString().Split('=').GetValue(1).ToString();
-                    txtMTarjet.Text = varRes[16].ToString().Split('=').GetValue(1).ToString();
+                    txtmnombre.Text = varRes[1].Split('=').GetValue(1).ToString();
+                    txtMApellido1.Text = varRes[2].Split('=').GetValue(1).ToString();
+                    txtMApellido2.Text = varRes[3].Split('=').GetValue(1).ToString();
+                    dTPMFecha.Text = varRes[4].Split('=').GetValue(1).ToString();
+                    txtMCorreo.Text = varRes[5].Split('=').GetValue(1).ToString();
+                    mTxtMTelef1.Text = varRes[8].Split('=').GetValue(1).ToString();
+                    mTxtMTelef2.Text = varRes[7].Split('=').GetValue(1).ToString();
+                    cBxMProvincia.Text = varRes[10].Split('=').GetValue(1).ToString();
+                    cBoxMCanton.Text = varRes[11].Split('=').GetValue(1).ToString();
+                    cBoxMDistrito.Text = varRes[9].Split('=').GetValue(1).ToString();
+                    cbxMGenero.Text = varRes[12].Split('=').GetValue(1).ToString();
+                    txtMCed.Text = varRes[14].Split('=').GetValue(1).ToString();
+                    txtMTarjet.Text = varRes[16].Split('=').GetValue(1).ToString();
                 }
             }
             else
@@ -301,19 +301,19 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
                 LimpiarM(true);
                 if (varRes.Length > 16)
                 {
-                    txtmnombre.Text = varRes[1].ToString().Split('=').GetValue(1).ToString();
-                    txtMApellido1.Text = varRes[2].ToString().Split('=').GetValue(1).ToString();
-                    txtMApellido2.Text = varRes[3].ToString().Split('=').GetValue(1).ToString();
-                    dTPMFecha.Text = varRes[4].ToString().Split('=').GetValue(1).ToString();
-                    txtMCorreo.Text = varRes[5].ToString().Split('=').GetValue(1).ToString();
-                    mTxtMTelef1.Text = varRes[8].ToString().Split('=').GetValue(1).ToString();
-                    mTxtMTelef2.Text = varRes[7].ToString().Split('=').GetValue(1).ToString();
-                    cBxMProvincia.Text = varRes[10].ToString().Split('=').GetValue(1).ToString();
-                    cBoxMCanton.Text = varRes[11].ToString().Split('=').GetValue(1).ToString();
-                    cBoxMDistrito.Text = varRes[9].ToString().Split('=').GetValue(1).ToString();
-                    cbxMGenero.Text = varRes[12].ToString().Split('=').GetValue(1).ToString();
-                    txtMCed.Text = varRes[14].ToString().Split('=').GetValue(1).ToString();
-                    txtMTarjet.Text = varRes[16].ToString().Split('=').GetValue(1).ToString();
+                    txtmnombre.Text = varRes[1].Split('=').GetValue(1).ToString();
+                    txtMApellido1.Text = varRes[2].Split('=').GetValue(1).ToString();
+                    txtMApellido2.Text = varRes[3].Split('=').GetValue(1).ToString();
+                    dTPMFecha.Text = varRes[4].Split('=').GetValue(1).ToString();
+                    txtMCorreo.Text = varRes[5].Split('=').GetValue(1).ToString();
+                    mTxtMTelef1.Text = varRes[8].Split('=').GetValue(1).ToString();
+                    mTxtMTelef2.Text = varRes[7].Split('=').GetValue(1).ToString();
+                    cBxMProvincia.Text = varRes[10].Split('=').GetValue(1).ToString();
+                    cBoxMCanton.Text = varRes[11].Split('=').GetValue(1).ToString();
+                    cBoxMDistrito.Text = varRes[9].Split('=').GetValue(1).ToString();
+                    cbxMGenero.Text = varRes[12].Split('=').GetValue(1).ToString();
+                    txtMCed.Text = varRes[14].Split('=').GetValue(1).ToString();
+                    txtMTarjet.Text = varRes[16].Split('=').GetValue(1).ToString();
                 }
             }
             else
@@ -357,7 +357,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
             // Success requires at least three space-separated tokens, with "10" as the first one.
             if (varRes.Length > 2)
             {
-                if (varRes[0].ToString() == "10")
+                if (varRes[0] == "10")
                 {
                         // The local insert runs only after remote success. A failed enrollment
                         // therefore never leaves a local record without a matching remote one.
@@ -424,7 +424,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
             varRes = response.Split(' ');
             if (varRes.Length > 2)
             {
-                if (varRes[0].ToString() == "10")
+                if (varRes[0] == "10")
                 {
                         QueryParams qparam = new QueryParams();
                         qparam.AddReplaceParam("pTARJETA", txtMTarjet.Text);
@@ -576,7 +576,7 @@ namespace RallaTor.Tienda.MainForms.Forms.MisPuntos
             varRes = response.Split(' ');
             if (varRes.Length > 2)
             {
-                if (varRes[0].ToString() == "10")
+                if (varRes[0] == "10")
                 {
                     QueryParams qparam = new QueryParams();
                     qparam.AddReplaceParam("pTARJETA", txtRTarjet.Text);
