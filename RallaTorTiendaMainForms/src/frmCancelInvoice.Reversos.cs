@@ -71,7 +71,7 @@ namespace RallaTor.Tienda.MainForms
         }
 
         /// <summary>
-        /// Voids a BAC card charge with the card processor (002 ALTETEC), logged like the BCR void (EMISOR 2);
+        /// Voids a BAC card charge with the card processor (LANNOVIK.ALTETEC), logged like the BCR void but with EMISOR 2 (BAC);
         /// Exito tells whether it was approved. The void's voucher is printed.
         /// </summary>
         private void RealizarTransaccion(string Sup, string autorizacion, string tarjeta, string referencia, string monto, string documento)

@@ -145,8 +145,9 @@ namespace RallaTor.Tienda.MainForms.Forms
         {
             if (gridView3.RowCount > 0 && gridView3.Columns.Count > 0)
             {
-                // Column 3 is the amount due and column 2 the key; selecting a row preloads the
-                // amount so the agreement rules in ValidaTPago start from the exact bill amount.
+                // Column 3 is the amount due and column 2 the billing period (strPeriodo); selecting
+                // a row preloads the amount so the agreement rules in ValidaTPago start from the
+                // exact bill amount.
                 txtmonto.Text = Convert.ToString(gridView3.GetRowCellValue(e.FocusedRowHandle, gridView3.Columns[3]));
                 string periodo = Convert.ToString(gridView3.GetRowCellValue(e.FocusedRowHandle, gridView3.Columns[2]));
                 mesICE(periodo);
@@ -157,9 +158,10 @@ namespace RallaTor.Tienda.MainForms.Forms
         #region Validar Demanda
         /// <summary>
         /// Checks the typed amount against the agreement's payment type: "E" exact, "M" at least,
-        /// "N" at most the bill, "C" any amount. Passing one selected row is enough; an unknown
-        /// type or no selection returns false. For "M" with a bill of 5000, 5000 or 6000 pass and
-        /// 4000 fails.
+        /// "N" at most the bill, "C" any amount. For "E", "M" and "N" passing one selected row is
+        /// enough, and with no row selected they return false; "C" passes whatever is selected,
+        /// even nothing, without reading the typed amount. An unknown type returns false. For "M"
+        /// with a bill of 5000, 5000 or 6000 pass and 4000 fails.
         /// </summary>
         private bool ValidaTPago()
         {
