@@ -251,6 +251,15 @@ namespace RallaTor.Tienda.MainForms.Forms
         }
 
         /// <summary>
+        /// Whether the typed amount is a number within the operator's limits, both included.
+        /// </summary>
+        private bool MontoPermitido(string minimo, string maximo)
+        {
+            float monto;
+            return float.TryParse(txteMonto.Text, out monto) && monto >= float.Parse(minimo) && monto <= float.Parse(maximo);
+        }
+
+        /// <summary>
         /// Logs one recharge attempt under a new sequence value from C_SEC_LOG_PAG_SERV. The
         /// operator code goes in pOperador and the provider code in pProveedor.
         /// </summary>
@@ -434,9 +443,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                                             // every check and compared inclusively, so an amount
                                             // equal to varMinICE or varMaxICE is accepted. The
                                             // same ICE limits also gate the Pago Online branch.
-                                            float montoICE;
-                                            if (float.TryParse(txteMonto.Text, out montoICE) && montoICE >= float.Parse(varMinICE)
-                                                && montoICE <= float.Parse(varMaxICE))
+                                            if (MontoPermitido(varMinICE, varMaxICE))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "01", "03");
                                                 RecargarQCarga(varCodQ, varUsrSist, "EKONO", "ICE", txteNumTel.Text,
@@ -452,9 +459,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                                         }
                                     case "02": //VIMOVIL
                                         {
-                                            float montoFM;
-                                            if (float.TryParse(txteMonto.Text, out montoFM) && montoFM >= float.Parse(varMinFM)
-                                                && montoFM <= float.Parse(varMaxFM))
+                                            if (MontoPermitido(varMinFM, varMaxFM))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "02", "03");
                                                 RecargarQCarga(varCodQ, varUsrSist, "EKONO", "VIR", txteNumTel.Text,
@@ -502,9 +507,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                                         }
                                     case "05": // Movistar
                                         {
-                                            float montoMov;
-                                            if (float.TryParse(txteMonto.Text, out montoMov) && montoMov >= float.Parse(varMinMov)
-                                                && montoMov <= float.Parse(varMaxMov))
+                                            if (MontoPermitido(varMinMov, varMaxMov))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "05", "03");
                                                 RecargarQCarga(varCodQ, varUsrSist, "EKONO", "MOV", txteNumTel.Text,
@@ -596,9 +599,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                                 {
                                     case "01": //ICE Pago Online
                                         {
-                                            float montoICE;
-                                            if (float.TryParse(txteMonto.Text, out montoICE) && montoICE >= float.Parse(varMinICE)
-                                                && montoICE <= float.Parse(varMaxICE))
+                                            if (MontoPermitido(varMinICE, varMaxICE))
                                             {
                                                 BitacoraIntentos(txteMonto.Text, txteNumTel.Text, "01", "04");
                                                 RecargarPagool(varCodP, varUsrSist, "EKONO", "ICE", txteNumTel.Text,
