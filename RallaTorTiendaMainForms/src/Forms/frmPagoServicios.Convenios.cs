@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -302,9 +303,9 @@ namespace RallaTor.Tienda.MainForms.Forms
                 gridCtrlAguaPend.Refresh();
 
                 cr.fi.altetec.wservices.Convenios serConv = new cr.fi.altetec.wservices.Convenios();
-                // The account name and password sent to the bank service are fixed strings in this
-                // method, so any change to them needs a rebuild of the screen.
-                serConv.Credentials = new System.Net.NetworkCredential("<SERVICE_USER>", "<SERVICE_PASSWORD>");
+                // The account name and password sent to the bank service are the settings
+                // ConveniosUsuario and ConveniosClave.
+                serConv.Credentials = new System.Net.NetworkCredential(ConfigurationManager.AppSettings["ConveniosUsuario"], ConfigurationManager.AppSettings["ConveniosClave"]);
 
                 cr.fi.altetec.wservices.ConsultarRecibosPendientesReq conReq = new cr.fi.altetec.wservices.ConsultarRecibosPendientesReq();
                 // int.Parse throws on an empty or non-numeric code, so a bank, agreement, company,

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -44,7 +45,7 @@ namespace RallaTor.Tienda.MainForms.Forms
                 int comprobanteId = Convert.ToInt32(CApp.bll.GetSingleValue("SEC_BNCOMPR", "PDV"));
 
                 Convenios objBN = new Convenios();
-                objBN.Credentials = new NetworkCredential("SERVICE_USER", "SERVICE_PASSWORD");
+                objBN.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["ConveniosUsuario"], ConfigurationManager.AppSettings["ConveniosClave"]);
 
                 TiposPago tiposPago;
                 EjecutarPagoServicioReq request = new EjecutarPagoServicioReq();
@@ -790,7 +791,7 @@ namespace RallaTor.Tienda.MainForms.Forms
             {
 
                 Convenios objBN = new Convenios();
-                objBN.Credentials = new NetworkCredential("SERVICE_USER", "SERVICE_PASSWORD");
+                objBN.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["ConveniosUsuario"], ConfigurationManager.AppSettings["ConveniosClave"]);
 
                 ReversarPagoServicioReq RevReq = new ReversarPagoServicioReq();
                 ReversarPagoServicioRes RevRes = new ReversarPagoServicioRes();

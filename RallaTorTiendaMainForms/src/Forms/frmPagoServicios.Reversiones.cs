@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Windows.Forms;
 using System.Net;
@@ -25,7 +26,7 @@ namespace RallaTor.Tienda.MainForms.Forms
         {
             //Crear objeto de conexion
             RallaTor.Tienda.cr.fi.altetec.wservices.Convenios objBN = new RallaTor.Tienda.cr.fi.altetec.wservices.Convenios();
-            objBN.Credentials = new System.Net.NetworkCredential("<usuario>", "<contrasena>");
+            objBN.Credentials = new System.Net.NetworkCredential(ConfigurationManager.AppSettings["ConveniosUsuario"], ConfigurationManager.AppSettings["ConveniosClave"]);
             RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionReq ConsultarTransReq = new RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionReq();
             RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionRes ConsultarTransRes = new RallaTor.Tienda.cr.fi.altetec.wservices.ConsultarTransaccionRes();
             // The query is dated with the local clock at the moment of reversal, not with the
