@@ -129,6 +129,8 @@ namespace RallaTor.Tests
         public void BankTransferGivingChangeAsksFirst()
         {
             ctlBankTransfer banco = Abrir<ctlBankTransfer>(1001, 25);
+            // A cleared currency cell keeps the rate and currency it had.
+            Escribir(banco, "rowMoneda", null);
             Escribir(banco, "rowBANCO", "1");
             Escribir(banco, "rowCUENTA", "200100300");
             Escribir(banco, "rowMONTO", 30000m);

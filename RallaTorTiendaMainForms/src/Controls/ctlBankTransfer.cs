@@ -71,8 +71,9 @@ namespace RallaTor.Tienda.MainForms.Controls
 
         private void lueMoneda_EditValueChanged(object sender, System.EventArgs e)
         {
-            // FACTOR and MONEDA are read from the selected lookup row and must be present and
-            // parse as decimals, or decimal.Parse throws before Rate or Currency change.
+            // FACTOR and MONEDA are read from the selected lookup row and must parse as decimals.
+            // With no row selected (the cell cleared) Rate and Currency stay as they were.
+            if (((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             Rate = decimal.Parse(((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             Currency = decimal.Parse(((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
             RecalcularMonto();
@@ -221,6 +222,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         {
             // Repeats the EditValueChanged work on leave so Rate and Currency match the currency
             // still shown, even when no change event fired.
+            if (((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             Rate = decimal.Parse(((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             Currency = decimal.Parse(((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
             RecalcularMonto();

@@ -186,6 +186,7 @@ namespace RallaTor.Tienda.MainForms.Controls
             // Rate and Currency come from the selected lookup row when the currency editor loses
             // focus, so a currency change only takes effect on Leave. Rate must not be zero, since
             // RecalcularMonto divides by it.
+            if (((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             Rate = Decimal.Parse(((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             Currency = Decimal.Parse(((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
             RecalcularMonto();

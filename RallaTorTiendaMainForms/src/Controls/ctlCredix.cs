@@ -429,6 +429,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         private void lueMoneda_Leave(object sender, EventArgs e)
         {
             LookUpEdit edit = (LookUpEdit)sender;
+            if (edit.GetColumnValue("FACTOR") == null) return;
             Rate = decimal.Parse(edit.GetColumnValue("FACTOR").ToString());
             Currency = decimal.Parse(edit.GetColumnValue("MONEDA").ToString());
             RecalcularMonto();

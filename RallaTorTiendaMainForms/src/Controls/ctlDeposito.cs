@@ -102,8 +102,9 @@ namespace RallaTor.Tienda.MainForms.Controls
         private void lueMoneda_EditValueChanged(object sender, EventArgs e)
         {
             // Rate and Currency are read from the selected currency row; the same reads are
-            // repeated on Leave, so a changed column name must be changed in both handlers. A null
-            // column value throws NullReferenceException on ToString.
+            // repeated on Leave, so a changed column name must be changed in both handlers. With no
+            // row selected (the cell cleared) Rate and Currency stay as they were.
+            if (((LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             Rate = decimal.Parse(((LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             Currency = decimal.Parse(((LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
             RecalcularMonto();
@@ -146,6 +147,7 @@ namespace RallaTor.Tienda.MainForms.Controls
 
         private void lueMoneda_Leave(object sender, EventArgs e)
         {
+            if (((LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             Rate = decimal.Parse(((LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             Currency = decimal.Parse(((LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
 

@@ -215,6 +215,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         {
             // Leaving the currency lookup takes the rate and currency from the selected row, so
             // the amount is recalculated only after the lookup loses focus.
+            if (((LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             this.Rate = decimal.Parse(((LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             this.Currency = decimal.Parse(((LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
 

@@ -59,6 +59,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         {
             // Rate and Currency come from the selected currency's FACTOR and MONEDA columns, and
             // the amount is then reconverted.
+            if (((LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             Rate = decimal.Parse(((LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             Currency = decimal.Parse(((LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
 
@@ -210,6 +211,7 @@ namespace RallaTor.Tienda.MainForms.Controls
         private void lueMoneda_Leave(object sender, EventArgs e)
         {
             // The rate is read again on leave, so the amount matches the currency left selected.
+            if (((LookUpEdit)sender).GetColumnValue("FACTOR") == null) return;
             Rate = decimal.Parse(((LookUpEdit)sender).GetColumnValue("FACTOR").ToString());
             Currency = decimal.Parse(((LookUpEdit)sender).GetColumnValue("MONEDA").ToString());
 
